@@ -19,18 +19,21 @@ namespace MonitorForSensorSupportSoftware
             // stop()タイマー終了
 
             port_check_timer.Interval = 2000;       // DataDecideMethodTimer
-            // Only port_check_timer is started below. The other three timers only get an interval
-            // here. Intervals are in milliseconds, so the send timer at 50 ms ticks 40 times
-            // within one 2000 ms port check period.
+            // Only port_check_timer and serial_receive_timer are started below. The other three
+            // timers only get an interval here. Intervals are in milliseconds, so the send timer
+            // at 50 ms ticks 40 times within one 2000 ms port check period.
             serial_send_timer.Interval = 50;        // SerialSendMethodTimer
             // At 1000 ms the bar timer ticks twice per port check period.
             bar_timer.Interval = 1000;              // BarTimerMethodTimer 
             // Same 2000 ms period as port_check_timer, but it is started separately, so their
             // ticks need not coincide.
             confirm_monitor_timer.Interval = 2000;  // ConfirmMonitorTimerMethodTimer
+            serial_receive_timer.Interval = 10;     // SerialReceiveMethodTimer
 
             // ポートチェックを常に行う
             port_check_timer.Start();
+            // 受信は常に確認する(ポートが開いている時だけ読む)
+            serial_receive_timer.Start();
         }
 
         /********************************************************************************/
@@ -873,36 +876,48 @@ namespace MonitorForSensorSupportSoftware
             Num,
         }
 
-        /********************************************************************************/
-        // define of alarm
-        /********************************************************************************/
-        public struct AlarmInformation
+        // ファイルメニューのメッセージ(MessageSelectLanguageの行)
+        private enum MessageBoxFileMessage
         {
-            /// <summary>
-            /// Holds one alarm's number and its text in English, Japanese and Chinese. Being a
-            /// struct, a copy is independent of the value it came from.
-            /// </summary>
-            public int alarm_correction_no;
-            public string alarm_string_Eng;
-            public string alarm_string_Jp;
-            public string alarm_string_Ch;
-
-            /// <summary>
-            /// All four fields are set together. A default(AlarmInformation) instead has number 0
-            /// and null strings.
-            /// </summary>
-            public AlarmInformation(
-                int alarm_correction_no,
-                string alarm_string_Eng,
-                string alarm_string_Jp,
-                string alarm_string_Ch)
-            {
-                this.alarm_correction_no = alarm_correction_no;
-                this.alarm_string_Eng = alarm_string_Eng;
-                this.alarm_string_Jp = alarm_string_Jp;
-                this.alarm_string_Ch = alarm_string_Ch;
-            }
+            VALUE_SAVE_0 = MessageSelect.QuestionSaveTitle,
+            VALUE_SAVE_1 = MessageSelect.QuestionSaveMessage,
+            VALUE_SAVE_2 = MessageSelect.SaveErrorMessage,
+            VALUE_SAVE_3 = MessageSelect.SaveCompleteMessage,
+            VALUE_OPEN_0 = MessageSelect.QuestionOpenTiTle,
+            VALUE_OPEN_1 = MessageSelect.QuestionOpenMessage,
+            VALUE_OPEN_2 = MessageSelect.OpenErrorMessage,
         }
+
+        // ファイルダイアログの文字列(TextLabelLanguageの行)
+        private enum TextLabelStrings
+        {
+            VALUE_FILESAVE_0 = TextLabel.Dialog_FilterSave,
+            VALUE_FILESAVE_1 = TextLabel.Dialog_TitleSave,
+            VALUE_FILESAVE_2 = TextLabel.Dialog_FilterOpen,
+            VALUE_FILESAVE_3 = TextLabel.Dialog_TitleOpen,
+        }
+
+        // 確認メッセージのタイトル(MessageSelectLanguageの行)
+        private enum CommonMessages
+        {
+            QUESTION_COMMON_0 = MessageSelect.QuestionCheckTitle,
+        }
+
+        // パラメータ送信確認(MessageSelectLanguageの行)
+        private enum MessageBoxWriteParameterQuestion
+        {
+            VALUE_WRITE_1 = MessageSelect.QuestionSendPrmDataMessage,
+        }
+
+        // パラメータ受信確認(MessageSelectLanguageの行)
+        private enum MessageBoxReadParameterQuestion
+        {
+            VALUE_READ_1 = MessageSelect.QuestionReadPrmDataMessage,
+        }
+
+        // センサ1エラー履歴の初期表示(TextLabelLanguageの行)
+        private const int StopLoggingPromptIndex = (int)TextLabel.TextBox_ErrorHistorySensor1;
+
 
         /********************************************************************************/
         // use delegate function

@@ -31,6 +31,74 @@ namespace MonitorForSensorSupportSoftware
 	{
 		   /// <summary>モニタのセンサ接続状態</summary>
 		   public int sensor_cnt = 0;
+
+		/// <summary>表示言語(TextLabelLanguage、MessageSelectLanguageの列番号)</summary>
+		public enum SET_LANGUAGE
+		{
+			ENGLISH = 0,
+			JAPAN = 1,
+			CHINESE = 2,
+		}
+
+		/// <summary>AllEnabedTimingで切り替える操作段階</summary>
+		public enum enaled_timing
+		{
+			timing_correction_start,
+			timing_correction_end,
+			timing_correction_complete,
+			timing_port_open,
+			timing_port_close,
+			timing_send_start,
+			timing_comset_true,
+			timing_comset_false,
+			timing_logging,
+		}
+
+		/// <summary>補正値の表示先</summary>
+		public enum correction_display
+		{
+		}
+
+		/// <summary>ALLRDO応答のフィールド順</summary>
+		public enum confirm_monitor
+		{
+			confirm_monitor_ch1cp1,
+			confirm_monitor_ch1cp2,
+			confirm_monitor_ch2cp1,
+			confirm_monitor_ch2cp2,
+			confirm_monitor_error0,
+			confirm_monitor_error1,
+			confirm_monitor_error2,
+		}
+
+		/// <summary>ALLRDI応答のフィールド順</summary>
+		public enum confirm_input_signal
+		{
+			input_signal_zero1,
+			input_signal_zero2,
+		}
+
+		/// <summary>言語別のフォント名(英語、日本語、中国語)</summary>
+		public string[] TextLabelLanguageFontName = { "Microsoft Sans Serif", "MS UI Gothic", "Microsoft JhengHei" };
+
+		/// <summary>表示言語(起動時は英語)</summary>
+		private int language = (int)SET_LANGUAGE.ENGLISH;
+
+		public int GetLanguage()
+		{
+			return language;
+		}
+
+		public void SetLanguage(int language_data)
+		{
+			language = language_data;
+		}
+
+		/// <summary>数値表示のフォント名</summary>
+		public string GetNumericFontName()
+		{
+			return "ＭＳ ゴシック";
+		}
 	}
 
 	public partial class Form1 : System.Windows.Forms.Form

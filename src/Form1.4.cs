@@ -11,33 +11,12 @@ namespace MonitorForSensorSupportSoftware
 {
     public partial class Form1 : Form
     {
-        public const int no_disp = 10;
-        /// <summary>
-        /// The leading digit is the type code that TypeDisplayLanguageChange reads back from the
-        /// combo text. TypeDisplayChange removes items by position, assuming these four are listed
-        /// in this order.
-        /// </summary>
-        public const string Monitor_Connection_Non = "0: No device ";
-        public const string Monitor_Connection_Four = "1: 4ch ";
-        public const string Monitor_Connection_Eight = "2: 8ch ";
-        public const string Monitor_Connection_All = "3: 16ch ";
 
-        ////----送信用
-        //タイムアウトカウント回数
-        private int transmit_retry = new int();
-        /// <summary>
-        /// トランスミットクラス、送信用
-        /// </summary>
-        private SerialTransmit serial_transmit;
 
         /// <summary>
         /// パラメータグループボックス走査用インデックス
         /// </summary>
         private int CurrentIndex;
-        /// <summary>
-        /// パラメータコマンド、最大数カウント用
-        /// </summary>
-        private int parameter_max_num;
         /// <summary>
         /// 送信コマンド保持用
         /// </summary>
@@ -47,10 +26,6 @@ namespace MonitorForSensorSupportSoftware
         /// 送信member保持用
         /// </summary>
         private int transmit_opernd1_data;
-        /// <summary>
-        /// 送信中フラグ
-        /// </summary>
-        private bool data_sending;
 
         /// <summary>
         /// トランスミットメッセージ表示フラグ
@@ -68,27 +43,7 @@ namespace MonitorForSensorSupportSoftware
         /// トランスミット設定バー停止フラグ
         /// </summary>
         private bool transmit_set_stop_data;
-        /// <summary>
-        /// トランスミット設定処理中断フラグ
-        /// </summary>
-        private bool transmit_set_ng_data;
-        /// <summary>
-        /// トランスミットコマンド通信チャンネルフラグ
-        /// </summary>
-        private int transmit_ch;
-        /// <summary>
-        /// パワーモニタループ用チャンネルカウント
-        /// </summary>
-        private int pv_loop_ch;
 
-        /// <summary>
-        /// 再送用PCタイムアウト時間保持用
-        /// </summary>
-        private int before_timeout_time;
-        /// <summary>
-        /// 再送フラグ
-        /// </summary>
-        private bool is_try_again;
         /// <summary>
         /// 再送用トランスミットデータ保持用
         /// </summary>
@@ -102,69 +57,11 @@ namespace MonitorForSensorSupportSoftware
         /// </summary>
         private SerialTransmit.SelectTarget select_target_data;
 
-        //----受信用
-        public bool[] is_layout_check;
 
-        /// <summary>
-        /// リアルタイムパワーモニタフラグ
-        /// </summary>
-        private bool is_rc_start;
-        /// <summary>
-        /// These are the polling phase flags. WriteCommand moves them from voltage reads to
-        /// port-out reads to the input-port read, and then back again.
-        /// </summary>
-        private bool is_rdo_start;
-        private bool is_rdi_start;
-        /// <summary>
-        /// ロギングフラグ
-        /// </summary>
-        private bool is_loging;
-        /// <summary>
-        /// 受信されるPP充電電圧計測値を格納する変数
-        /// </summary>
-        private string[] charging_voltage_display1;
 
-        /// <summary>
-        /// Holds the second value of each channel's reply, which is shown on ChargingVoltage_Data2.
-        /// </summary>
-        private string[] charging_voltage_display2;
 
-        /// <summary>
-        /// This is the per-channel poll switch, indexed 0 to 15 by WriteCommand. Channels left
-        /// false are skipped in both the voltage scan and the port-out scan.
-        /// </summary>
-        private bool[] isget_charging_voltage;
 
-        /// <summary>
-        /// タブチェンジキャンセルフラグ
-        /// </summary>
-        private bool[] tab_cancel;
 
-        ////-----センサ特殊値文字列
-        /// <summary>
-        /// センサーなし特殊値文字列
-        /// </summary>
-        public string no_sensor;
-        /// <summary>
-        /// センサー停止中特殊値文字列
-        /// </summary>
-        public string still_sensor;
-        /// <summary>
-        /// マイナス記号特殊値文字列
-        /// </summary>
-        public string minus_sign;
-        /// <summary>
-        /// +MAX表示
-        /// </summary>
-        public string p_over_sensor;
-        /// <summary>
-        /// -MAX表示コマンド
-        /// </summary>
-        public string m_over_sensor;
-        /// <summary>
-        /// MAX表示行数変換
-        /// </summary>
-        public string display_over_sensor;
 
         /// <summary>
         /// パラメータ設定用グループボックスオブジェクト
@@ -583,8 +480,61 @@ namespace MonitorForSensorSupportSoftware
             bar_timer.Stop();
         }
 
+        /// <summary>
+        /// 受信データを取り込み、1行ごとに受信処理を行う(DataReceivedの代わりにポーリング)
+        /// </summary>
         private void serial_receive_timer_Tick(object sender, EventArgs e)
         {
+            string data;
+            int line_index;
+
+            if (!serialPort.IsOpen || serialPort.BytesToRead == 0)
+            {
+                return;
+            }
+            // 受信処理中はポートを閉じない
+            IsNotReading.Reset();
+            try
+            {
+                data = serialPort.ReadExisting();
+            }
+            finally
+            {
+                IsNotReading.Set();
+            }
+
+            // 受信処理のメッセージ表示中に再度取り込まないように止める
+            serial_receive_timer.Stop();
+            try
+            {
+                foreach (char c in data)
+                {
+                    if (c != '\r' && c != '\n')
+                    {
+                        receiveBuffer[receiveBufferIndex] = c;
+                        receiveBufferIndex = (receiveBufferIndex + 1) % BUFFER_VALUE;
+                        continue;
+                    }
+                    // CR、LF、CRLFで1行。空行は捨てる
+                    if (receiveBufferIndex != receiveBufferStart)
+                    {
+                        string line = "";
+                        for (int i = receiveBufferStart; i != receiveBufferIndex; i = (i + 1) % BUFFER_VALUE)
+                        {
+                            line += receiveBuffer[i];
+                        }
+                        line_index = receiveDataLineIndex;
+                        receiveDataLine[line_index] = line;
+                        receiveDataLineIndex = (receiveDataLineIndex + 1) % LINE_VALUE;
+                        receiveBufferStart = receiveBufferIndex;
+                        RecieveSelect(transmit_write_data, transmit_opernd1_data, line_index);
+                    }
+                }
+            }
+            finally
+            {
+                serial_receive_timer.Start();
+            }
         }
         /// <summary>
         /// 送信データ保存メンバー、現在は使われていない

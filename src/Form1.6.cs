@@ -889,6 +889,28 @@ namespace MonitorForSensorSupportSoftware
             }
         }
 
+        /*-エラーコードを表示言語の文字列に変換--------------------------*/
+        private string AlarmDisplayLanguageSet(int code, int language)
+        {
+            foreach (AlarmInformation alarm in alarm_information)
+            {
+                if (alarm.AlarmNo == code)
+                {
+                    switch (language)
+                    {
+                        case (int)CommonData.SET_LANGUAGE.ENGLISH:
+                            return alarm.AlarmStringEn;
+                        case (int)CommonData.SET_LANGUAGE.JAPAN:
+                            return alarm.AlarmStringJp;
+                        default:
+                            return alarm.AlarmStringCH;
+                    }
+                }
+            }
+            // 表にないコードは番号のまま表示
+            return Convert.ToString(code);
+        }
+
         /*-エラーメッセージ表示--------------------------------------*/
         private void ErrorMessageData(string data)
         {

@@ -11,17 +11,6 @@ namespace MonitorForSensorSupportSoftware
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Kinds of frame serial_send_timer_Tick can send. COMMAND is chosen whenever a command is
-        /// queued; the other three are chosen only outside logging.
-        /// </summary>
-        private enum WRITE_KIND
-        {
-            COMMAND,
-            RDO,
-            RDI,
-            RC_NEXT
-        }
 
         // AllEnabedTiming
         private void AllEnabedTiming(CommonData.enaled_timing enum_data, Boolean bool_data)

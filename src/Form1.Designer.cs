@@ -6,6 +6,121 @@ namespace MonitorForSensorSupportSoftware
 {
     partial class Form1
     {
+        /// <summary>
+        /// メニュー、ステータスバー、シリアルポート、タイマーの生成
+        /// (その他のコントロールはForm1Initilizeで生成する)
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectLanguageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.EnglishToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.JapaneseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ChineseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.versionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.serialPort = new System.IO.Ports.SerialPort(this.components);
+            this.port_check_timer = new System.Windows.Forms.Timer(this.components);
+            this.serial_send_timer = new System.Windows.Forms.Timer(this.components);
+            this.serial_receive_timer = new System.Windows.Forms.Timer(this.components);
+            this.timeout_timer = new System.Windows.Forms.Timer(this.components);
+            this.bar_timer = new System.Windows.Forms.Timer(this.components);
+            this.confirm_monitor_timer = new System.Windows.Forms.Timer(this.components);
+            this.monitor_timer = new System.Windows.Forms.Timer(this.components);
+            this.log_cycle_timer = new System.Windows.Forms.Timer(this.components);
+            this.menuStrip.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem,
+            this.selectLanguageToolStripMenuItem,
+            this.helpToolStripMenuItem});
+            this.menuStrip.Name = "menuStrip";
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.newToolStripMenuItem,
+            this.openToolStripMenuItem,
+            this.saveToolStripMenuItem,
+            this.exitToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.newToolStripMenuItem.Name = "newToolStripMenuItem";
+            this.newToolStripMenuItem.Click += new System.EventHandler(this.newToolStripMenuItem_Click);
+            this.openToolStripMenuItem.Name = "openToolStripMenuItem";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.openToolStripMenuItem_Click);
+            this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.saveToolStripMenuItem_Click);
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // selectLanguageToolStripMenuItem (Shift+Ctrlで表示)
+            // 
+            this.selectLanguageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.EnglishToolStripMenuItem,
+            this.JapaneseToolStripMenuItem,
+            this.ChineseToolStripMenuItem});
+            this.selectLanguageToolStripMenuItem.Name = "selectLanguageToolStripMenuItem";
+            this.selectLanguageToolStripMenuItem.Visible = false;
+            this.EnglishToolStripMenuItem.Name = "EnglishToolStripMenuItem";
+            this.EnglishToolStripMenuItem.Text = "English";
+            this.EnglishToolStripMenuItem.Checked = true;
+            this.EnglishToolStripMenuItem.Enabled = false;
+            this.EnglishToolStripMenuItem.Click += new System.EventHandler(this.EnglishToolStripMenuItem_Click);
+            this.JapaneseToolStripMenuItem.Name = "JapaneseToolStripMenuItem";
+            this.JapaneseToolStripMenuItem.Text = "日本語";
+            this.JapaneseToolStripMenuItem.Click += new System.EventHandler(this.JapaneseToolStripMenuItem_Click);
+            this.ChineseToolStripMenuItem.Name = "ChineseToolStripMenuItem";
+            this.ChineseToolStripMenuItem.Text = "中文";
+            this.ChineseToolStripMenuItem.Click += new System.EventHandler(this.ChineseToolStripMenuItem_Click);
+            // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.versionToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.versionToolStripMenuItem.Name = "versionToolStripMenuItem";
+            this.versionToolStripMenuItem.Click += new System.EventHandler(this.versionToolStripMenuItem_Click);
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Name = "statusStrip";
+            // 
+            // timers
+            // 
+            this.port_check_timer.Tick += new System.EventHandler(this.port_check_timer_Tick);
+            this.serial_send_timer.Tick += new System.EventHandler(this.serial_send_timer_Tick);
+            this.serial_receive_timer.Tick += new System.EventHandler(this.serial_receive_timer_Tick);
+            this.timeout_timer.Tick += new System.EventHandler(this.timeout_timer_Tick);
+            this.bar_timer.Tick += new System.EventHandler(this.bar_timer_Tick);
+            this.confirm_monitor_timer.Tick += new System.EventHandler(this.confirm_monitor_timer_Tick);
+            this.monitor_timer.Tick += new System.EventHandler(this.monitor_timer_Tick);
+            this.log_cycle_timer.Interval = 100;
+            this.log_cycle_timer.Tick += new System.EventHandler(this.log_cycle_timer_Tick);
+            // 
+            // Form1
+            // 
+            this.ClientSize = new System.Drawing.Size(1036, 712);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.menuStrip);
+            this.MainMenuStrip = this.menuStrip;
+            this.Name = "Form1";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
         private void Form1Initilize(bool first_display)
         {
             int i;

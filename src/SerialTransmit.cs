@@ -83,6 +83,60 @@ namespace MonitorForSensorSupportSoftware{
             Num,
         }
 
+        /// <summary>
+        /// 判定パラメータNo (Form1のパラメータ番号と同じ値)
+        /// </summary>
+        public enum PrmNo
+        {
+            prmNo16 = Form1.no_ch1cp1h_th,
+            prmNo17 = Form1.no_ch1cp2h_th,
+            prmNo18 = Form1.no_ch1cp1l_th,
+            prmNo19 = Form1.no_ch1cp2l_th,
+            prmNo20 = Form1.AlarmCount,
+            prmNo21 = Form1.no_ch1cp2h_hy,
+            prmNo22 = Form1.MenuItemHeight,
+            prmNo23 = Form1.PictureBoxHeight,
+            prmNo24 = Form1.no_ch1cp1_mo,
+            prmNo25 = Form1.StatusLabelHeight,
+            prmNo32 = Form1.no_ch2cp1h_th,
+            prmNo33 = Form1.no_ch2cp2h_th,
+            prmNo34 = Form1.no_ch2cp1l_th,
+            prmNo35 = Form1.no_ch2cp2l_th,
+            prmNo36 = Form1.no_ch2cp1h_hy,
+            prmNo37 = Form1.no_ch2cp2h_hy,
+            prmNo38 = Form1.no_ch2cp1l_hy,
+            prmNo39 = Form1.no_ch2cp2l_hy,
+            prmNo40 = Form1.no_ch2cp1_mo,
+            prmNo41 = Form1.no_ch2cp2_mo,
+        }
+
+        /// <summary>
+        /// 判定パラメータNoごとの表示先 (値はPrmNoと同じ)
+        /// </summary>
+        public enum SelectCommand
+        {
+            NORMAL_CH1CP1_H_THRESHOLD = PrmNo.prmNo16,
+            NORMAL_CH1CP2_H_THRESHOLD = PrmNo.prmNo17,
+            NORMAL_CH1CP1_L_THRESHOLD = PrmNo.prmNo18,
+            NORMAL_CH1CP2_L_THRESHOLD = PrmNo.prmNo19,
+            NORMAL_CH1CP1_H_HYS = PrmNo.prmNo20,
+            NORMAL_CH1CP2_H_HYS = PrmNo.prmNo21,
+            NORMAL_CH1CP1_L_HYS = PrmNo.prmNo22,
+            NORMAL_CH1CP2_L_HYS = PrmNo.prmNo23,
+            MODE_CH1CP1 = PrmNo.prmNo24,
+            MODE_CH1CP2 = PrmNo.prmNo25,
+            NORMAL_CH2CP1_H_THRESHOLD = PrmNo.prmNo32,
+            NORMAL_CH2CP2_H_THRESHOLD = PrmNo.prmNo33,
+            NORMAL_CH2CP1_L_THRESHOLD = PrmNo.prmNo34,
+            NORMAL_CH2CP2_L_THRESHOLD = PrmNo.prmNo35,
+            NORMAL_CH2CP1_H_HYS = PrmNo.prmNo36,
+            NORMAL_CH2CP2_H_HYS = PrmNo.prmNo37,
+            NORMAL_CH2CP1_L_HYS = PrmNo.prmNo38,
+            NORMAL_CH2CP2_L_HYS = PrmNo.prmNo39,
+            MODE_CH2CP1 = PrmNo.prmNo40,
+            MODE_CH2CP2 = PrmNo.prmNo41,
+        }
+
         public struct CommandModel
         {
             public CommandData commandID; // コマンドID
