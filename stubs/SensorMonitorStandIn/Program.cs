@@ -120,14 +120,15 @@ namespace SensorMonitorStandIn
             return index < operands.Length && int.TryParse(operands[index], out value) ? value : 0;
         }
 
-        // Charging voltages of CH.1 and CH.2 in V, changing over time.
+        // Charging voltages of CH.1 and CH.2 in V, changing over time around +1500 V and -1500 V,
+        // so that with the start values CH1 CP1 (High) and CH2 CP2 (Low) are on, the others off.
         int[] Voltages()
         {
             double seconds = (DateTime.Now - DateTime.Today).TotalSeconds;
             return new[]
             {
-                (int)Math.Round(1500 * Math.Sin(seconds / 4 + address)),
-                (int)Math.Round(800 * Math.Cos(seconds / 6 + address)),
+                (int)Math.Round(1500 + 300 * Math.Sin(seconds + address)),
+                (int)Math.Round(-1500 + 300 * Math.Cos(seconds + address)),
             };
         }
 

@@ -81,7 +81,9 @@ namespace MonitorForSensorSupportSoftware.Tests
             port = port ?? "/dev/ttyUSB" + Interlocked.Increment(ref port_number);
             File.Delete(port);
             string stand_in = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Session).Assembly.CodeBase).LocalPath), "SensorMonitorStandIn.exe");
-            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " \"EXEC:mono " + stand_in + " " + addresses.Replace(',', ' ') + "\"");
+            // No addresses: a line on which nothing answers.
+            string peer = addresses == "" ? "sleep 600" : "mono " + stand_in + " " + addresses.Replace(',', ' ');
+            var info = new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " \"EXEC:" + peer + "\"");
             info.UseShellExecute = false;
             stand_ins.Add(Process.Start(info));
             links.Add(port);
