@@ -28,7 +28,7 @@ namespace MonitorForSensorSupportSoftware.Tests
         public readonly List<string> Messages = new List<string>();
         /// <summary>Which button to press for a message box (title, text).</summary>
         public Func<string, string, DialogResult> Answer = (title, text) => DialogResult.Yes;
-        /// <summary>The file name typed into a file dialog.</summary>
+        /// <summary>The file name typed into a file dialog; null cancels it.</summary>
         public string FileName;
         readonly List<Process> stand_ins = new List<Process>();
         readonly List<string> links = new List<string>();
@@ -109,15 +109,15 @@ namespace MonitorForSensorSupportSoftware.Tests
                         continue;
                     }
                     Messages.Add(dialog.Text + "|" + text);
-                    DialogResult wanted = Answer(dialog.Text, text);
-                    (buttons.FirstOrDefault(b => b.DialogResult == wanted) ?? buttons[0]).PerformClick();
+                    string wanted = Answer(dialog.Text, text).ToString();
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == wanted) ?? buttons[0]).PerformClick();
                 }
                 else if (type.Name == "DialogForm")
                 {
                     var owner = (FileDialog)type.GetField("owner", Any).GetValue(dialog);
                     var fields = typeof(FileDialog);
                     ((ComboBox)fields.GetField("fileNameComboBox", Any).GetValue(owner)).Text = FileName;
-                    ((Button)fields.GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
+                    ((Button)fields.GetField(FileName == null ? "cancelButton" : "openSaveButton", Any).GetValue(owner)).PerformClick();
                 }
             }
         }
@@ -166,9 +166,18 @@ namespace MonitorForSensorSupportSoftware.Tests
             WaitFor(() => Messages.Any(m => m.Contains(text)), "message \"" + text + "\"", milliseconds);
         }
 
+        /// <summary>Shows the tab that holds the button, as a user would, and clicks it.</summary>
         public void Click(string button)
         {
-            Get<Button>(button).PerformClick();
+            Button target = Get<Button>(button);
+            for (Control parent = target.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is TabPage)
+                {
+                    ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                }
+            }
+            target.PerformClick();
         }
 
         /// <summary>Connects to the stand-in and waits for the end of the connection check.</summary>
