@@ -233,7 +233,7 @@ namespace MonitorForSensorSupportSoftware
             }
             if (e.Shift && e.Alt)
             {
-                if (ChineseToolStripMenuItem.Visible)
+                if (ChineseToolStripMenuItem.Available)
                 {
                     ChineseToolStripMenuItem.Visible = false;
                 }

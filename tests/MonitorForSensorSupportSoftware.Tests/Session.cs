@@ -184,6 +184,7 @@ namespace MonitorForSensorSupportSoftware.Tests
         public void Connect()
         {
             Get<ComboBox>("ComSetComboBox").Text = Port;
+            Messages.Clear();
             Click("ComSetButton");
             WaitForMessage("Monitor connection verification completed");
         }
