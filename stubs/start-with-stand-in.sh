@@ -9,4 +9,4 @@ out=stubs/SensorMonitorStandIn/bin/Debug/net48
 socat pty,raw,echo=0,link=/dev/ttyUSB0 "EXEC:mono $out/SensorMonitorStandIn.exe ${*:-0 1}" &
 socat_pid=$!
 trap 'kill $socat_pid' EXIT
-LD_PRELOAD=$PWD/$out/libptymodem.so mono src/bin/Debug/net48/MonitorForSensorSupportSoftware.exe
+FONTCONFIG_FILE=$PWD/stubs/fonts.conf LD_PRELOAD=$PWD/$out/libptymodem.so mono src/bin/Debug/net48/MonitorForSensorSupportSoftware.exe
