@@ -10,28 +10,12 @@ namespace MonitorForSensorSupportSoftware.Tests
         /// <summary>Makes the stand-in record errors: out-of-range writes to the monitor and sensor 1.</summary>
         static void CauseErrors(Session s, int monitor, int sensor1)
         {
+            s.Get<TextBox>("NormalModeCh1Cp1HThresholdTextBox").Text = "99999";
+            s.Get<TextBox[]>("OtherCh1Parameter_Data")[2].Text = "999";
             for (int i = 0; i < monitor + sensor1; i++)
             {
-                s.Messages.Clear();
-                if (i < monitor)
-                {
-                    s.Get<TextBox>("NormalModeCh1Cp1HThresholdTextBox").Text = "99999";
-                    s.Click("ParameterSendButton");
-                }
-                else
-                {
-                    s.Get<TextBox[]>("OtherCh1Parameter_Data")[2].Text = "999";
-                    s.Click("OtherCh1ParameterSendButton");
-                }
-                s.WaitForMessage("Data error");
+                s.Press(i < monitor ? "ParameterSendButton" : "OtherCh1ParameterSendButton", "Data error");
             }
-        }
-
-        static void Run(Session s, string button, string end)
-        {
-            s.Messages.Clear();
-            s.Click(button);
-            s.WaitForMessage(end);
         }
 
         [Fact]
@@ -42,14 +26,14 @@ namespace MonitorForSensorSupportSoftware.Tests
                 s.Connect();
                 CauseErrors(s, 12, 1);
 
-                Run(s, "ErrorHistoryReadMonitorButton", "Receiving completed");
+                s.Press("ErrorHistoryReadMonitorButton", "Receiving completed");
                 Assert.Equal("Confirm|Do you want to receive error history?", s.Messages[0]);
                 Assert.Equal(string.Concat(Enumerable.Repeat("Data error\r\n", 11)), s.Get<TextBox>("ErrorHistoryMonitorTextBox").Text);
 
-                Run(s, "ErrorHistoryReadSensor1Button", "Receiving completed");
+                s.Press("ErrorHistoryReadSensor1Button", "Receiving completed");
                 Assert.Equal("Data error\r\n", s.Get<TextBox>("ErrorHistorySensor1TextBox").Text);
 
-                Run(s, "ErrorHistoryReadSensor2Button", "Receiving completed");
+                s.Press("ErrorHistoryReadSensor2Button", "Receiving completed");
                 Assert.Equal("", s.Get<TextBox>("ErrorHistorySensor2TextBox").Text);
             });
         }
@@ -62,15 +46,15 @@ namespace MonitorForSensorSupportSoftware.Tests
                 var history = s.Get<TextBox>("ErrorHistorySensor1TextBox");
                 s.Connect();
                 CauseErrors(s, 0, 1);
-                Run(s, "ErrorHistoryReadSensor1Button", "Receiving completed");
+                s.Press("ErrorHistoryReadSensor1Button", "Receiving completed");
                 Assert.Equal("Data error\r\n", history.Text);
 
-                Run(s, "ErrorHistoryInitSensor1Button", "Initialization completed");
+                s.Press("ErrorHistoryInitSensor1Button", "Initialization completed");
                 Assert.Equal("Confirm|Do you want to initialize the error history?", s.Messages[0]);
                 Assert.Equal("", history.Text);
 
                 history.Text = "x";
-                Run(s, "ErrorHistoryReadSensor1Button", "Receiving completed");
+                s.Press("ErrorHistoryReadSensor1Button", "Receiving completed");
                 Assert.Equal("", history.Text);
             });
         }
@@ -83,7 +67,7 @@ namespace MonitorForSensorSupportSoftware.Tests
                 s.Connect();
                 foreach (string button in new[] { "AlarmClearMonitorButton", "AlarmClearSensor1Button", "AlarmClearSensor2Button" })
                 {
-                    Run(s, button, "Complete|completed");
+                    s.Press(button, "Complete|completed");
                     Assert.Equal(new[] { "Confirm|Do you want to clear the error?", "Complete|completed" }, s.Messages);
                 }
             });

@@ -22,15 +22,6 @@ namespace MonitorForSensorSupportSoftware.Tests
             return place[0].EndsWith("_Data") ? s.Get<TextBox[]>(place[0])[place[0].StartsWith("Other") ? 2 : 0] : s.Get<TextBox>(place[0]);
         }
 
-        /// <summary>Presses a button and waits for the message that ends its sequence.</summary>
-        static void Run(Session s, string button, string end)
-        {
-            s.Messages.Clear();
-            s.Click(button);
-            s.WaitForMessage(end);
-            Assert.Contains(s.Messages, m => m.StartsWith("Confirm|"));
-        }
-
         [Fact]
         public void NewPutsEditedBoxesBackToTheirStartValues()
         {
@@ -80,9 +71,9 @@ namespace MonitorForSensorSupportSoftware.Tests
                 {
                     TextBox box = Box(s, place);
                     box.Text = "30";
-                    Run(s, place[1], "Transmission completed");
+                    s.Press(place[1], "Transmission completed");
                     box.Text = "7";
-                    Run(s, place[2], "Receiving completed");
+                    s.Press(place[2], "Receiving completed");
                     Assert.Equal("30", box.Text);
                 }
             });
@@ -99,8 +90,8 @@ namespace MonitorForSensorSupportSoftware.Tests
                     TextBox box = Box(s, place);
                     string start = box.Text;
                     box.Text = "30";
-                    Run(s, place[1], "Transmission completed");
-                    Run(s, place[3], "Initialization completed");
+                    s.Press(place[1], "Transmission completed");
+                    s.Press(place[3], "Initialization completed");
                     Assert.Equal(start, box.Text);
                 }
             });
@@ -116,11 +107,11 @@ namespace MonitorForSensorSupportSoftware.Tests
                 s.Connect();
                 cp1.Text = "Inside mode";
                 cp2.Text = "Off mode";
-                Run(s, "ParameterSendButton", "Transmission completed");
+                s.Press("ParameterSendButton", "Transmission completed");
                 cp1.Text = "High mode";
                 cp2.Text = "High mode";
 
-                Run(s, "ParameterReceiveButton", "Receiving completed");
+                s.Press("ParameterReceiveButton", "Receiving completed");
 
                 Assert.Equal("Inside mode", cp1.Text);
                 Assert.Equal("Off mode", cp2.Text);
@@ -141,12 +132,12 @@ namespace MonitorForSensorSupportSoftware.Tests
                 Assert.Equal(new[] { "Confirm|Do you want to transmit the parameter?", "Error|Confirm data" }, s.Messages);
 
                 threshold.Text = "99999";
-                Run(s, "ParameterSendButton", "Data error");
+                s.Press("ParameterSendButton", "Data error");
                 s.Pump(3000);
                 Assert.DoesNotContain(s.Messages, m => m.Contains("completed"));
 
                 threshold.Text = "7";
-                Run(s, "ParameterReceiveButton", "Receiving completed");
+                s.Press("ParameterReceiveButton", "Receiving completed");
                 Assert.Equal("1000", threshold.Text);
             });
         }
@@ -195,7 +186,7 @@ namespace MonitorForSensorSupportSoftware.Tests
                 Func<System.Drawing.Color> zc1 = () => ((System.Drawing.Bitmap)s.Get<PictureBox>("InputZero_Circle1").Image).GetPixel(10, 10);
                 Assert.Equal(System.Drawing.Color.White.ToArgb(), zc1().ToArgb());
 
-                Run(s, "OtherCh1ZeroCalibrationButton", "Initialization completed");
+                s.Press("OtherCh1ZeroCalibrationButton", "Initialization completed");
 
                 Assert.Contains("Confirm|Do you want to perform zero calibration?", s.Messages);
                 s.WaitFor(() => zc1().ToArgb() != System.Drawing.Color.White.ToArgb(), "the ZC1 input");

@@ -180,6 +180,15 @@ namespace MonitorForSensorSupportSoftware.Tests
             target.PerformClick();
         }
 
+        /// <summary>Clicks a button that asks to confirm, and waits for the message that ends its job.</summary>
+        public void Press(string button, string end)
+        {
+            Messages.Clear();
+            Click(button);
+            WaitForMessage(end);
+            Assert.StartsWith("Confirm|", Messages[0]);
+        }
+
         /// <summary>Connects to the stand-in and waits for the end of the connection check.</summary>
         public void Connect()
         {
