@@ -127,11 +127,6 @@ namespace MonitorForSensorSupportSoftware.Tests
             return (T)typeof(Form1).GetField(name, Any).GetValue(Form);
         }
 
-        public void Set(string name, object value)
-        {
-            typeof(Form1).GetField(name, Any).SetValue(Form, value);
-        }
-
         public object Call(string name, params object[] args)
         {
             return typeof(Form1).GetMethod(name, Any).Invoke(Form, args);
