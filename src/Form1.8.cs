@@ -772,7 +772,7 @@ namespace MonitorForSensorSupportSoftware
                 catch//例外処理
                 {
                     // Any conversion failure, including a value outside the Int32 range, lands
-                    // here. Writes queued for earlier entries are not undone.
+                    // here. Writes queued for earlier entries are dropped below.
                     wrong_flag = true;//保存されているデータが計算に適していない型である
                     break;
                 }
@@ -786,6 +786,7 @@ namespace MonitorForSensorSupportSoftware
             // bar_timer is not started.
             if (wrong_flag == true)//【17.09.04】
             {
+                serial_transmit.WriteCommandErase();
                 AllEnabedTimingDelegate td1 = new AllEnabedTimingDelegate(AllEnabedTiming);
                 this.Invoke(td1, new Object[] { CommonData.enaled_timing.timing_comset_false, false });
                 MessageBox.Show(MessageSelectLanguage[no_ch2cp2l_hy, set_language],
@@ -885,6 +886,7 @@ namespace MonitorForSensorSupportSoftware
 
             if (wrong_flag == true)
             {
+                serial_transmit.WriteCommandErase();
                 AllEnabedTimingDelegate td1 = new AllEnabedTimingDelegate(AllEnabedTiming);
                 this.Invoke(td1, new Object[] { CommonData.enaled_timing.timing_comset_false, false });
                 MessageBox.Show(MessageSelectLanguage[no_ch2cp2l_hy, set_language],

@@ -143,6 +143,27 @@ namespace MonitorForSensorSupportSoftware.Tests
         }
 
         [Fact]
+        public void TransmitRefusedByALaterBoxWritesNoEarlierBox()
+        {
+            Session.Run(s =>
+            {
+                var threshold = s.Get<TextBox>("NormalModeCh1Cp1HThresholdTextBox");
+                s.Connect();
+
+                threshold.Text = "1234";
+                s.Get<TextBox>("NormalModeCh2Cp2LHysTextBox").Text = "ab";
+                s.Messages.Clear();
+                s.Click("ParameterSendButton");
+                Assert.Equal(new[] { "Confirm|Do you want to transmit the parameter?", "Error|Confirm data" }, s.Messages);
+                s.Pump(3000);
+
+                threshold.Text = "7";
+                s.Press("ParameterReceiveButton", "Receiving completed");
+                Assert.Equal("1000", threshold.Text);
+            });
+        }
+
+        [Fact]
         public void EasyModeSetsBothPointsAndFillsTheNormalBoxes()
         {
             Session.Run(s =>
