@@ -265,9 +265,9 @@ namespace MonitorForSensorSupportSoftware
                     {
                         data.commandID = SerialTransmit.CommandData.ReadInPortAll;
 
-                        // The combo text is the device address, so a non-numeric value makes
-                        // Convert.ToInt32 throw FormatException.
-                        data.adress_ch = Convert.ToInt32(ConnentMonitorCheckComboBox.Text);
+                        // The address comes from int_select_ch, which the combo's TextChanged
+                        // sets, with 0 for non-numeric text.
+                        data.adress_ch = int_select_ch;
                         data.targetID = SerialTransmit.SelectTarget.TargetMonitor;
                         data.operand1 = 0;
                         data.operand2 = 0;

@@ -72,6 +72,21 @@ namespace MonitorForSensorSupportSoftware.Tests
         }
 
         [Fact]
+        public void LiveMonitorKeepsRunningWithANonNumberAsMonitorAddress()
+        {
+            Session.Run(s =>
+            {
+                var ch1 = s.Get<Label[,]>("ChargingVoltage_Data1");
+                s.Connect();
+
+                s.Get<ComboBox>("ConnentMonitorCheckComboBox").Text = "x";
+                s.Pump(1000);
+                ch1[2, 0].Text = "";
+                s.WaitFor(() => ch1[2, 0].Text != "", "the voltage of Ad.0");
+            });
+        }
+
+        [Fact]
         public void LayoutShowsTheBoxesOfTheChosenCount()
         {
             Session.Run(s =>
