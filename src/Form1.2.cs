@@ -2313,7 +2313,8 @@ namespace MonitorForSensorSupportSoftware
 		/// <summary>
 		/// The normal-mode strings end with a space that is part of the value, and any comparison
 		/// or concatenation with them includes it. For example, "High " is five characters, not
-		/// four.
+		/// four. LanguageChange replaces these start values, and the easy ones above, with the
+		/// chosen language's mode texts.
 		/// </summary>
 		private string n_h_mode_jadge_string = "High ";
 		private string n_l_mode_jadge_string = "Low ";

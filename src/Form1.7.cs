@@ -517,6 +517,22 @@ namespace MonitorForSensorSupportSoftware
             // setting.
             common_data.SetLanguage(language_data);
 
+            // The mode combos' handlers look for these words, so they take the chosen language's
+            // own mode texts (rows 71-78); the easy prefix is the part the easy items share.
+            n_h_mode_jadge_string = TextLabelLanguage[71, language_data];
+            n_l_mode_jadge_string = TextLabelLanguage[72, language_data];
+            n_i_mode_jadge_string = TextLabelLanguage[73, language_data];
+            n_o_mode_jadge_string = TextLabelLanguage[74, language_data];
+            e_h_l_mode_jadge_string = TextLabelLanguage[76, language_data];
+            e_i_mode_jadge_string = TextLabelLanguage[77, language_data];
+            e_o_mode_jadge_string = TextLabelLanguage[78, language_data];
+            int shared = 0;
+            while (e_h_l_mode_jadge_string[shared] == e_i_mode_jadge_string[shared])
+            {
+                shared++;
+            }
+            e_mode_jadge_string = e_h_l_mode_jadge_string.Substring(0, shared);
+
             Form1Initilize(false);
 
             // All three items are reset first. Then the current language is checked and disabled

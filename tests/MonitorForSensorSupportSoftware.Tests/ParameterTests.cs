@@ -199,6 +199,23 @@ namespace MonitorForSensorSupportSoftware.Tests
         }
 
         [Fact]
+        public void ModeCombosWorkInChinese()
+        {
+            Session.Run(s =>
+            {
+                s.Get<ToolStripMenuItem>("ChineseToolStripMenuItem").PerformClick();
+
+                s.Get<ComboBox>("ParameterCh1Cp1ComboBox").Text = "輕鬆高低模式";
+                Assert.Equal("輕鬆高低模式", s.Get<ComboBox>("ParameterCh1Cp2ComboBox").Text);
+                Assert.True(s.Get<GroupBox>("EasyModeCh1GroupBox").Visible);
+
+                s.Get<ComboBox>("ParameterCh2Cp1ComboBox").Text = "內部模式";
+                Assert.True(s.Get<GroupBox>("NormalModeCh2Cp1HGroupBox").Enabled);
+                Assert.True(s.Get<GroupBox>("NormalModeCh2Cp1LGroupBox").Enabled);
+            }, null);
+        }
+
+        [Fact]
         public void ZeroCalibrationOfSensor1()
         {
             Session.Run(s =>
