@@ -392,10 +392,12 @@ namespace MonitorForSensorSupportSoftware
 
                 // Only the exit menu sets is_com_close. A cancelled close therefore reopens the
                 // port only when that path shut it; closing from the window frame never closed it.
+                // A reply timeout while the port was shut stopped the sending, so it starts again.
                 if (is_com_close == true)   //【17.08.28】
                 {
                     serialPort.Open();      //【17.08.28】
                     is_com_close = false;   //【17.08.28】
+                    SerialSendTimerStart();
                 }
             }
             else

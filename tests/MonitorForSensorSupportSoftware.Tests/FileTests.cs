@@ -98,5 +98,29 @@ namespace MonitorForSensorSupportSoftware.Tests
                 Assert.False(port.IsOpen);
             });
         }
+
+        [Fact]
+        public void ExitCancelledAfterAReplyTimeoutResumesPollingAndCommands()
+        {
+            Session.Run(s =>
+            {
+                var voltage = s.Get<Label[,]>("ChargingVoltage_Data1")[2, 0];
+                s.Connect();
+                s.Answer = (title, text) =>
+                {
+                    s.Pump(1000);
+                    return DialogResult.Cancel;
+                };
+                s.WaitFor(() => s.Get<bool>("data_sending"), "a poll waiting for its reply");
+
+                Menu(s, "exitToolStripMenuItem");
+                s.Answer = (title, text) => DialogResult.Yes;
+                // A reply held up by the closed port may still land once.
+                s.Pump(1000);
+                voltage.Text = "";
+                s.WaitFor(() => voltage.Text != "", "the voltage of Ad.0");
+                s.Press("ParameterReceiveButton", "Receiving completed");
+            });
+        }
     }
 }

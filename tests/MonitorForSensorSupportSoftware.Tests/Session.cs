@@ -109,7 +109,10 @@ namespace MonitorForSensorSupportSoftware.Tests
                         continue;
                     }
                     Messages.Add(dialog.Text + "|" + text);
+                    // An answer may pump messages to hold the box open; no tick answers it meanwhile.
+                    answerer.Stop();
                     string wanted = Answer(dialog.Text, text).ToString();
+                    answerer.Start();
                     (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == wanted) ?? buttons[0]).PerformClick();
                 }
                 else if (type.Name == "DialogForm")
