@@ -124,38 +124,22 @@ namespace MonitorForSensorSupportSoftware.Tests
             Session.Run(s =>
             {
                 var threshold = s.Get<TextBox>("NormalModeCh1Cp1HThresholdTextBox");
+                var hysteresis = s.Get<TextBox>("NormalModeCh2Cp2LHysTextBox");
                 s.Connect();
 
-                threshold.Text = "12a";
+                // A good box before the bad one: nothing at all is written.
+                threshold.Text = "1234";
+                hysteresis.Text = "12a";
                 s.Messages.Clear();
                 s.Click("ParameterSendButton");
                 Assert.Equal(new[] { "Confirm|Do you want to transmit the parameter?", "Error|Confirm data" }, s.Messages);
+                s.Pump(3000);
 
+                hysteresis.Text = "100";
                 threshold.Text = "99999";
                 s.Press("ParameterSendButton", "Data error");
                 s.Pump(3000);
                 Assert.DoesNotContain(s.Messages, m => m.Contains("completed"));
-
-                threshold.Text = "7";
-                s.Press("ParameterReceiveButton", "Receiving completed");
-                Assert.Equal("1000", threshold.Text);
-            });
-        }
-
-        [Fact]
-        public void TransmitRefusedByALaterBoxWritesNoEarlierBox()
-        {
-            Session.Run(s =>
-            {
-                var threshold = s.Get<TextBox>("NormalModeCh1Cp1HThresholdTextBox");
-                s.Connect();
-
-                threshold.Text = "1234";
-                s.Get<TextBox>("NormalModeCh2Cp2LHysTextBox").Text = "ab";
-                s.Messages.Clear();
-                s.Click("ParameterSendButton");
-                Assert.Equal(new[] { "Confirm|Do you want to transmit the parameter?", "Error|Confirm data" }, s.Messages);
-                s.Pump(3000);
 
                 threshold.Text = "7";
                 s.Press("ParameterReceiveButton", "Receiving completed");
