@@ -2120,8 +2120,8 @@ namespace MonitorForSensorSupportSoftware
 			//Byte型	英語				日本語		中国語
 			new AlarmInformation(10, "Memory errors",	"メモリ異常" ,	"內存錯誤"), //　EEprom異常
 			new AlarmInformation(11, "Sensor failure", 	"センサ異常" ,"傳感器故障"), //  センサ異常
-			new AlarmInformation(20, "System error",	"システムエラー" ,	"高電壓異常"), //  システムエラー
-			new AlarmInformation(30, "High-voltage abnormality",	"I/O 出力異常" ,	"內存錯誤"), //  高電圧異常
+			new AlarmInformation(20, "System error",	"システムエラー" ,	"系統錯誤"), //  システムエラー
+			new AlarmInformation(30, "High-voltage abnormality",	"I/O 出力異常" ,	"高電壓異常"), //  高電圧異常
 			new AlarmInformation(40, "Typo",				"タイプミス",	"錯字"), //　入力データの形式が正しくない場合(移動平均・補正平均・間隔時間)
 			new AlarmInformation(41, "Data error",		"データエラー",	"數據錯誤"), //　入力データが範囲外の場合
 			new AlarmInformation(42, "Parameter is write protected",	"パラメータ ライトプロテクト"	,"參數寫保護"), //　パラメータライトプロテクト

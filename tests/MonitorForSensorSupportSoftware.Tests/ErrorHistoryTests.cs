@@ -35,6 +35,11 @@ namespace MonitorForSensorSupportSoftware.Tests
 
                 s.Press("ErrorHistoryReadSensor2Button", "Receiving completed");
                 Assert.Equal("", s.Get<TextBox>("ErrorHistorySensor2TextBox").Text);
+
+                // In Chinese too, codes 20 and 30 name the same faults as 200 and 300.
+                Func<int, object> chinese = code => s.Call("AlarmDisplayLanguageSet", code, 2);
+                Assert.Equal(chinese(200), chinese(20));
+                Assert.Equal(chinese(300), chinese(30));
             });
         }
 
