@@ -303,9 +303,6 @@ namespace MonitorForSensorSupportSoftware
                     break;
             }
 
-            // From here on, non-retry calls return early until data_sending is cleared.
-            data_sending = true;
-
             // Channels 10 to 15 go on the wire as one hex digit, A to F. Every other channel is
             // written in decimal, so 12 becomes "@C,..." and 3 becomes "@3,...".
             switch (data.adress_ch)
@@ -437,6 +434,9 @@ namespace MonitorForSensorSupportSoftware
             // While NG is set, commands are skipped without sending or starting the timer.
             if (!(transmit_set_ng_data))
             {
+                // From here on, non-retry calls return early until data_sending is cleared. It is
+                // set only when a frame goes out, whose reply or timeout clears it again.
+                data_sending = true;
                 // The addressed channel is recorded only when a frame is actually sent.
                 transmit_ch = data.adress_ch;
                 //送信
