@@ -21,7 +21,7 @@ namespace MonitorForSensorSupportSoftware
             Int32 datalength1, datalength2, datalength1_2;
             //文字列配列の初期化
             string[] fields = new string[parameter_max_num * 4];
-            string[,] fields2 = new string[2, parameter_max_num * 4];
+            string[,] fields2 = new string[2, parameter_max_num * 4 + 1];
 
             // Open asks for confirmation first, then offers to save the current values before
             // replacing them from a file.
@@ -70,8 +70,9 @@ namespace MonitorForSensorSupportSoftware
                                     //カンマ区切りで分割して配列に格納する
                                     fields = line.Split(',');
                                     // A line with no comma makes fields[1] throw. More than
-                                    // parameter_max_num * 4 lines overruns fields2. Both cases end
-                                    // in the catch below with the open error message.
+                                    // parameter_max_num * 4 + 1 lines, the title row and four full
+                                    // blocks, overruns fields2. Both cases end in the catch below
+                                    // with the open error message.
                                     fields2[0, cnt] = fields[0];
                                     fields2[1, cnt] = fields[1];
                                     cnt++;
@@ -218,16 +219,17 @@ namespace MonitorForSensorSupportSoftware
                     }
                 }
 
-                //書き込むファイルを開く
-                System.IO.StreamWriter sr = new System.IO.StreamWriter(sfd.FileName);
+                System.IO.StreamWriter sr = null;
 
                 //ファイルにデータをCSV形式で書き込むための文字列配列
                 string[] fields = new string[2];
 
-                // The writer is created before this try, so an exception while creating the file
-                // is not caught here and passes to the caller.
+                // The writer is created inside this try, so a file that cannot be opened shows the
+                // save error too.
                 try
                 {
+                    //書き込むファイルを開く
+                    sr = new System.IO.StreamWriter(sfd.FileName);
                     // The title row holds SaveDataCsvTitle and the status_time text; loading
                     // checks only the first column. Every row ends with a comma, so Split gives an
                     // extra empty field that loading ignores.
@@ -354,7 +356,7 @@ namespace MonitorForSensorSupportSoftware
                 catch
                 {
                     // On error the writer is closed and the partly written file stays on disk.
-                    sr.Close();
+                    if (sr != null) sr.Close();
                     //ここで保存エラーの表示をいれる
                     MessageBox.Show(MessageSelectLanguage[(int)MessageBoxFileMessage.VALUE_SAVE_2, set_language], 
                                     MessageSelectLanguage[(int)MessageBoxFileMessage.VALUE_SAVE_0, set_language],

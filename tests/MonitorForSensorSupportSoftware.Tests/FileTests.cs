@@ -57,6 +57,12 @@ namespace MonitorForSensorSupportSoftware.Tests
                 Assert.Equal("1", sensor1[0].Text);
                 Assert.Equal("55", sensor2[3].Text);
                 File.Delete(file);
+
+                // A file that cannot be made shows the save error.
+                s.Answer = (title, text) => DialogResult.Yes;
+                s.FileName = "/proc/parameters.csv";
+                Menu(s, "saveToolStripMenuItem");
+                Assert.Equal(new[] { "Save|Will you save the parameter data?", "Save|Could not save" }, s.Messages);
             }, null);
         }
 
