@@ -243,9 +243,9 @@ namespace MonitorForSensorSupportSoftware
                         transmit_set_start_data = false;
                         user_working = false;
                     }
-                    // This check is not an else of the error branch above, so when
-                    // transmit_message_data is set it runs for error replies as well as good ones.
-                    if (transmit_message_data)
+                    // Only a good reply, with transmit_message_data set, ends the read with its
+                    // completion message or goes on to the next send step.
+                    else if (transmit_message_data)
                     {
                         // モニタセンサ設定パラメータ送信中メッセージ確認
                         if (select_target_data == SerialTransmit.SelectTarget.TargetMonitor  && command_data== SerialTransmit.CommandData.ReadParameter && init_prm_start)

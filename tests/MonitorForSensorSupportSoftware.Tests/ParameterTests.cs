@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -145,6 +146,22 @@ namespace MonitorForSensorSupportSoftware.Tests
                 s.Press("ParameterReceiveButton", "Receiving completed");
                 Assert.Equal("1000", threshold.Text);
             });
+        }
+
+        [Fact]
+        public void AnErrorReplyToTheLastReadShowsOnlyTheError()
+        {
+            Session.Run(s =>
+            {
+                // The reply to the read that carries the message flag, the last one of a Receive,
+                // made here: the stand-in refuses no read.
+                s.Get<string[]>("receiveDataLine")[0] = "ER,41";
+                typeof(Form1).GetField("transmit_message_data", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(s.Form, true);
+
+                s.Call("RecieveSelect", SerialTransmit.CommandData.ReadParameter, 41, 0);
+
+                Assert.Equal(new[] { "Error|Data error" }, s.Messages);
+            }, null);
         }
 
         [Fact]
