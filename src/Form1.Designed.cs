@@ -307,6 +307,10 @@ namespace MonitorForSensorSupportSoftware {
                     streamwriter_.Close();
                 } catch {
                     streamwriter_.Close();
+                    // Logging ends here, so no further rows are tried and the next run starts
+                    // with a fresh header.
+                    log_cycle_timer.Stop();
+                    is_log_first = false;
                     LoggingLabel.Visible = false;
                     LoggingBar.Visible = false;
                     MessageBox.Show(MessageSelectLanguage[2, set_language], MessageSelectLanguage[0, set_language], MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -59,6 +60,33 @@ namespace MonitorForSensorSupportSoftware.Tests
                 s.WaitForMessage("Save|Could not save");
                 Assert.False(s.Get<bool>("is_loging"));
                 Assert.True(s.Get<Button>("ParameterSendButton").Enabled);
+
+                // A full disk: the file opens but its rows do not fit. Logging stops after the
+                // one error, and the next run's file starts with its header.
+                string disk = Path.Combine(Path.GetTempPath(), "disk" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(disk);
+                Process.Start("mount", "-t tmpfs -o size=4k tmpfs " + disk).WaitForExit();
+                try
+                {
+                    File.WriteAllBytes(Path.Combine(disk, "filler"), new byte[4096]);
+                    StartLogging(s, Path.Combine(disk, "log"));
+                    s.WaitForMessage("Save|Could not save");
+                    s.Pump(2000);
+                    Assert.Single(s.Messages, m => m.Contains("Could not save"));
+                    Assert.False(s.Get<bool>("is_loging"));
+
+                    File.Delete(Path.Combine(disk, "filler"));
+                    StartLogging(s, Path.Combine(disk, "next"));
+                    string next = Path.Combine(disk, "next.csv");
+                    s.WaitFor(() => File.Exists(next) && File.ReadAllLines(next).Length >= 2, "a row");
+                    Assert.StartsWith("Timer,", File.ReadAllLines(next)[0]);
+                    s.Click("LogTimeStartStopButton");
+                }
+                finally
+                {
+                    Process.Start("umount", "-l " + disk).WaitForExit();
+                    Directory.Delete(disk);
+                }
             });
         }
     }
