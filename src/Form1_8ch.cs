@@ -569,6 +569,7 @@ namespace MonitorForSensorSupportSoftware
             int item_index = 0;
             bool is_changed = false;
             int port_count;
+            string selected_port;
             System.Collections.IComparer comparer = new StringComparer();
 
             // Only the timer tick passes true, so the status time is refreshed on each tick.
@@ -585,13 +586,14 @@ namespace MonitorForSensorSupportSoftware
             // use it.
             Array.Sort(port_names, comparer);
 
-            for (index = 0; index < port_count; index++)
+            // The loop also runs over items beyond the last port, so a removed port is a change.
+            for (index = 0; index < Math.Max(port_count, ComSetComboBox.Items.Count - 1); index++)
             {
                 try
                 {
                     // Item 0 of the combo box is the blank entry added below, so port n is
                     // compared with item n + 1. When the box holds fewer items than there are
-                    // ports, the index throws and the catch counts that as a change.
+                    // ports, or more, the index throws and the catch counts that as a change.
                     if (port_names[index].ToString() != ComSetComboBox.Items[index + 1].ToString())
                     {
                         is_changed = true;
@@ -613,6 +615,9 @@ namespace MonitorForSensorSupportSoftware
                     Array.Sort(port_names);
                     Array.Sort(port_names, comparer);
 
+                    // Removing the items clears the chosen port name, which Connect and Disconnect
+                    // read, so it is put back once the list is rebuilt.
+                    selected_port = ComSetComboBox.Text;
                     item_index = ComSetComboBox.Items.Count;
                     // Removes from the last item down, so each RemoveAt index is still valid after
                     // the previous removal.
@@ -637,6 +642,7 @@ namespace MonitorForSensorSupportSoftware
                             item_index++;
                         }
                     }
+                    ComSetComboBox.Text = selected_port;
                 }
             }
         }

@@ -25,6 +25,9 @@ namespace MonitorForSensorSupportSoftware.Tests
                 Assert.Equal(s.Port, s.Get<ToolStripStatusLabel>("status_port").Text);
                 Assert.Equal("Disconnect", button.Text);
 
+                // Another port comes in meanwhile: the list is rebuilt and still names this one.
+                s.StartStandIn("0", "/dev/ttyUSB99");
+                s.WaitFor(() => s.Get<ComboBox>("ComSetComboBox").Items.Contains("/dev/ttyUSB99"), "the new port");
                 s.Click("ComSetButton");
                 Assert.False(s.Get<System.IO.Ports.SerialPort>("serialPort").IsOpen);
                 Assert.Equal("Disconnected", status.Text);

@@ -20,6 +20,10 @@ namespace MonitorForSensorSupportSoftware.Tests
 
                 Assert.Equal("", ports.Items[0]);
                 Assert.True(ports.Items.IndexOf("/dev/ttyUSB8") < ports.Items.IndexOf("/dev/ttyUSB100"));
+
+                // The last port goes away: the ports before it still match the list.
+                System.IO.File.Delete("/dev/ttyUSB100");
+                s.WaitFor(() => !ports.Items.Contains("/dev/ttyUSB100") && ports.Items.Contains("/dev/ttyUSB8"), "the removed port to leave the list");
             }, null);
         }
     }
