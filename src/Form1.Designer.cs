@@ -3011,6 +3011,11 @@ namespace MonitorForSensorSupportSoftware
                 tabPage2[2].Controls.Add(InputZero_Circle1);
                 tabPage2[2].Controls.Add(InputZero_Circle2);
             }
+            else
+            {
+                M.Dispose();
+                N.Dispose();
+            }
 
             #region [ログ]
 
