@@ -161,8 +161,9 @@ namespace MonitorForSensorSupportSoftware
                 case WRITE_KIND.RC_NEXT:
                     // This scans from pv_loop_ch for the next channel whose isget_charging_voltage
                     // entry is set and reads its charging voltage. At most 17 channels are
-                    // checked, so the loop ends even when none is set. Example: with only channels
-                    // 2 and 5 set and pv_loop_ch at 3, channel 5 is sent and pv_loop_ch becomes 6.
+                    // checked, so the loop ends even when none is set, and then nothing is sent.
+                    // Example: with only channels 2 and 5 set and pv_loop_ch at 3, channel 5 is
+                    // sent and pv_loop_ch becomes 6.
                     do
                     {
                         // Passing channel 15 moves the phase flags to RDO, but the scan continues
@@ -200,6 +201,11 @@ namespace MonitorForSensorSupportSoftware
                         pv_loop_ch++;
 
                     } while (i <= 16);//チャンネルが全て送信したくないチャンネルだった時の対策
+
+                    if (i > 16)
+                    {
+                        return;
+                    }
 
                     transmit_write_data = data.commandID;
                     transmit_opernd1_data = data.operand1;
@@ -244,6 +250,11 @@ namespace MonitorForSensorSupportSoftware
                         pv_loop_ch++;
 
                     } while (i <= 16); //チャンネルが全て送信したくないチャンネルだった時の対策
+
+                    if (i > 16)
+                    {
+                        return;
+                    }
 
                     transmit_write_data = data.commandID;
                     transmit_opernd1_data = data.operand1;
