@@ -2987,6 +2987,22 @@ namespace MonitorForSensorSupportSoftware
             }
             #endregion
 
+            if (first_display == false)
+            {
+                A.Dispose();
+                B.Dispose();
+                C.Dispose();
+                D.Dispose();
+                E.Dispose();
+                F.Dispose();
+                G.Dispose();
+                H.Dispose();
+                I.Dispose();
+                J.Dispose();
+                K.Dispose();
+                L.Dispose();
+            }
+
             Bitmap M = new Bitmap(StatusLabelHeight, StatusLabelHeight);
             Bitmap N = new Bitmap(StatusLabelHeight, StatusLabelHeight);
             Graphics gm = Graphics.FromImage(M);//()の中に表示したいビットマップ名を記入
