@@ -301,6 +301,20 @@ namespace MonitorForSensorSupportSoftware
                     }
                     wk_i++;
                 }
+                // The Graphics of cases that did not run are released here. Disposing one that
+                // its case already released does nothing.
+                Ch1Cp1.Dispose();                                                                       // Release Graphics
+                Ch1Cp2.Dispose();                                                                       // Release Graphics
+                Ch2Cp1.Dispose();                                                                       // Release Graphics
+                Ch2Cp2.Dispose();                                                                       // Release Graphics
+                Ch1Cp1Sp.Dispose();                                                                     // Release Graphics
+                Ch1Cp2Sp.Dispose();                                                                     // Release Graphics
+                Ch2Cp1Sp.Dispose();                                                                     // Release Graphics
+                Ch2Cp2Sp.Dispose();                                                                     // Release Graphics
+                Ch1Cp1Mi.Dispose();                                                                     // Release Graphics
+                Ch1Cp2Mi.Dispose();                                                                     // Release Graphics
+                Ch2Cp1Mi.Dispose();                                                                     // Release Graphics
+                Ch2Cp2Mi.Dispose();                                                                     // Release Graphics
             }
         }
 
@@ -414,6 +428,10 @@ namespace MonitorForSensorSupportSoftware
                     }
                     wk_k++;
                 }
+                // Reached only when no zero2 field came, so its bitmap was never shown.
+                InputZero1.Dispose();                                                                   // Release Graphics
+                InputZero2.Dispose();                                                                   // Release Graphics
+                wk_InputZero2.Dispose();
             }
         }
     }
