@@ -675,7 +675,7 @@ namespace MonitorForSensorSupportSoftware
         // write LoggingRichTextBox
         private void LoggingRichTextBoxWrite(String str_data, Boolean bool_data)
         {
-            // Appends str_data as a new line and keeps at most no_disp lines. With bool_data true
+            // Appends str_data as a new line and keeps at most 10 lines. With bool_data true
             // the box is only cleared and str_data is ignored. The list is a copy of the lines
             // taken before any change, and it is used only when the oldest line has to go.
             List<String> list = new List<string>(LoggingRichTextBox.Lines);
@@ -691,14 +691,14 @@ namespace MonitorForSensorSupportSoftware
                 {
                     LoggingRichTextBox.Text += str_data;
                 }
-                else if (LoggingRichTextBox.Lines.Length < no_disp)
+                else if (LoggingRichTextBox.Lines.Length < 10)
                 {
                     LoggingRichTextBox.Text += "\r\n" + str_data;
                 }
                 else
                 {
                     // At the limit the oldest line is dropped before the new one is added, so the
-                    // count stays at no_disp. Example with no_disp = 3: lines A, B, C plus D
+                    // count stays at 10. Example with a limit of 3: lines A, B, C plus D
                     // become B, C, D.
                     list.RemoveAt(0);
                     LoggingRichTextBox.Text = String.Join("\r\n", list);

@@ -915,10 +915,6 @@ namespace MonitorForSensorSupportSoftware
             VALUE_READ_1 = MessageSelect.QuestionReadPrmDataMessage,
         }
 
-        // センサ1エラー履歴の初期表示(TextLabelLanguageの行)
-        private const int StopLoggingPromptIndex = (int)TextLabel.TextBox_ErrorHistorySensor1;
-
-
         /********************************************************************************/
         // use delegate function
 

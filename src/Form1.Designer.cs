@@ -655,7 +655,7 @@ namespace MonitorForSensorSupportSoftware
                 // ComSetLabel
                 // 
                 ComSetLabel.Name = "ComSetLabel";
-                ComSetLabel.Location = new System.Drawing.Point(750, no_ch2cp2h_th);
+                ComSetLabel.Location = new System.Drawing.Point(750, 33);
                 ComSetLabel.AutoSize = true;
                 this.Controls.Add(ComSetLabel);
             }
@@ -667,8 +667,8 @@ namespace MonitorForSensorSupportSoftware
                 //              
                 ComSetButton.Tag = "Open";
                 ComSetButton.Name = "ComSetButton";
-                ComSetButton.Location = new System.Drawing.Point(880, ERROR_HISTORY_MAX);
-                ComSetButton.Size = new System.Drawing.Size(95, StatusLabelHeight);
+                ComSetButton.Location = new System.Drawing.Point(880, 30);
+                ComSetButton.Size = new System.Drawing.Size(95, 25);
                 ComSetButton.BackColor = System.Drawing.Color.LightGray;
                 ComSetButton.Click += new System.EventHandler(this.ComSetButton_Click);
                 ComSetButton.KeyUp += new System.Windows.Forms.KeyEventHandler(this.ComSetButton_KeyUp);
@@ -684,8 +684,8 @@ namespace MonitorForSensorSupportSoftware
                 // 
                 ComSetComboBox.Text = "";
                 ComSetComboBox.Name = "ComSetComboBox";
-                ComSetComboBox.Location = new System.Drawing.Point(790, ERROR_HISTORY_MAX);
-                ComSetComboBox.Size = new System.Drawing.Size(80, no_ch2cp1h_hy);
+                ComSetComboBox.Location = new System.Drawing.Point(790, 30);
+                ComSetComboBox.Size = new System.Drawing.Size(80, 36);
                 this.Controls.Add(ComSetComboBox);
             }
 
@@ -699,8 +699,8 @@ namespace MonitorForSensorSupportSoftware
                 TypeSelectLabel.Name = "TypeSelectLabel";
                 TypeSelectLabel.AutoSize = false;
                 TypeSelectLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-                TypeSelectLabel.Location = new System.Drawing.Point(AlarmCount, 45);
-                TypeSelectLabel.Size = new System.Drawing.Size(300, AlarmCount);
+                TypeSelectLabel.Location = new System.Drawing.Point(20, 45);
+                TypeSelectLabel.Size = new System.Drawing.Size(300, 20);
                 this.Controls.Add(TypeSelectLabel);
             }
 
@@ -711,8 +711,8 @@ namespace MonitorForSensorSupportSoftware
                 // TypeSelectComboBox
                 // 
                 TypeSelectComboBox.Name = "TypeSelectComboBox";
-                TypeSelectComboBox.Location = new System.Drawing.Point(340, no_ch2cp1_mo);
-                TypeSelectComboBox.Size = new System.Drawing.Size(100, no_ch2cp1_mo);
+                TypeSelectComboBox.Location = new System.Drawing.Point(340, 40);
+                TypeSelectComboBox.Size = new System.Drawing.Size(100, 40);
                 TypeSelectComboBox.Items.Add(Monitor_Connection_Non);
                 TypeSelectComboBox.Items.Add(Monitor_Connection_Four);
                 TypeSelectComboBox.Items.Add(Monitor_Connection_Eight);
@@ -726,7 +726,7 @@ namespace MonitorForSensorSupportSoftware
             ConnentMonitorCheckButton.Text = TextLabelLanguage[31, set_language];
             ConnentMonitorCheckButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             ConnentMonitorCheckComboBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            ConnentMonitorCheckLabel.Text = TextLabelLanguage[ERROR_HISTORY_MAX, set_language];
+            ConnentMonitorCheckLabel.Text = TextLabelLanguage[30, set_language];
             ConnentMonitorCheckLabel.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             if (first_display == true)
             {
@@ -737,7 +737,7 @@ namespace MonitorForSensorSupportSoftware
                 ConnentMonitorCheckButton.Enabled = false;
                 ConnentMonitorCheckButton.Location = new System.Drawing.Point(884, 63);
                 ConnentMonitorCheckButton.Name = "ConnentMonitorCheckButton";
-                ConnentMonitorCheckButton.Size = new System.Drawing.Size(122, PictureBoxHeight);
+                ConnentMonitorCheckButton.Size = new System.Drawing.Size(122, 23);
                 ConnentMonitorCheckButton.TabIndex = 4;
                 ConnentMonitorCheckButton.UseVisualStyleBackColor = true;
                 ConnentMonitorCheckButton.Click += new System.EventHandler(this.ConnentMonitorCheckButton_Click);
@@ -748,7 +748,7 @@ namespace MonitorForSensorSupportSoftware
                 ConnentMonitorCheckComboBox.FormattingEnabled = true;
                 ConnentMonitorCheckComboBox.Location = new System.Drawing.Point(798, 63);
                 ConnentMonitorCheckComboBox.Name = "ConnentMonitorCheckComboBox";
-                ConnentMonitorCheckComboBox.Size = new System.Drawing.Size(70, AlarmCount);
+                ConnentMonitorCheckComboBox.Size = new System.Drawing.Size(70, 20);
                 ConnentMonitorCheckComboBox.TabIndex = 5;
                 ConnentMonitorCheckComboBox.TextChanged += new EventHandler(this.ConnentMonitorCheckComboBox_TextChanged);
                 this.Controls.Add(ConnentMonitorCheckComboBox);
@@ -794,7 +794,7 @@ namespace MonitorForSensorSupportSoftware
                 status_port.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 status_port.Name = "status_port";
                 status_port.BackColor = Control.DefaultBackColor;
-                status_port.Size = new System.Drawing.Size(80, StatusLabelHeight);
+                status_port.Size = new System.Drawing.Size(80, 25);
             }
             // 
             // status_com
@@ -808,7 +808,7 @@ namespace MonitorForSensorSupportSoftware
                 status_com.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 status_com.Name = "status_com";
                 status_com.BackColor = Control.DefaultBackColor;
-                status_com.Size = new System.Drawing.Size(140, StatusLabelHeight);
+                status_com.Size = new System.Drawing.Size(140, 25);
             }
             // 
             // status_transmit
@@ -821,7 +821,7 @@ namespace MonitorForSensorSupportSoftware
                 status_transmit.Maximum = 100;
                 status_transmit.Name = "status_transmit";
                 status_transmit.BackColor = Control.DefaultBackColor;
-                status_transmit.Size = new System.Drawing.Size(380, StatusLabelHeight);
+                status_transmit.Size = new System.Drawing.Size(380, 25);
             }
             // 
             // status_time
@@ -835,7 +835,7 @@ namespace MonitorForSensorSupportSoftware
                 status_time.Text = "";
                 status_time.Name = "status_port";
                 status_time.BackColor = Control.DefaultBackColor;
-                status_time.Size = new System.Drawing.Size(125, StatusLabelHeight);
+                status_time.Size = new System.Drawing.Size(125, 25);
             }
 
             ToolStripStatusLabel[] temp;
@@ -896,7 +896,7 @@ namespace MonitorForSensorSupportSoftware
                 // 
                 tabControl2.Name = "tabControl2";
                 tabControl2.BackColor = System.Drawing.Color.White;
-                tabControl2.Location = new System.Drawing.Point(415, no_disp);
+                tabControl2.Location = new System.Drawing.Point(415, 10);
                 tabControl2.Size = new System.Drawing.Size(595, 550);
                 tabControl2.TabStop = true;
             }
@@ -936,7 +936,7 @@ namespace MonitorForSensorSupportSoftware
             JudgementParameterTotalGroupBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 8, System.Drawing.FontStyle.Regular);
 
             ParameterSendButton.Text = TextLabelLanguage[9, set_language];
-            ParameterReceiveButton.Text = TextLabelLanguage[no_disp, set_language];
+            ParameterReceiveButton.Text = TextLabelLanguage[10, set_language];
             ParameterInitButton.Text = TextLabelLanguage[11, set_language];
 
             ParameterConnectingLabel.Text = TextLabelLanguage[61, set_language];
@@ -948,7 +948,7 @@ namespace MonitorForSensorSupportSoftware
             ParameterCh1Cp1Label.Text = TextLabelLanguage[63, set_language];
             ParameterCh1Cp1Label.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 8, System.Drawing.FontStyle.Regular);
 
-            ParameterCh1Cp2Label.Text = TextLabelLanguage[LINE_VALUE, set_language];
+            ParameterCh1Cp2Label.Text = TextLabelLanguage[64, set_language];
             ParameterCh1Cp2Label.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 8, System.Drawing.FontStyle.Regular);
 
             ParameterCh2Cp1Label.Text = TextLabelLanguage[65, set_language];
@@ -1305,21 +1305,21 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 ParameterSendButton.Name = "ParameterSendButton";
-                ParameterSendButton.Size = new System.Drawing.Size(130, ERROR_HISTORY_MAX);
-                ParameterSendButton.Location = new System.Drawing.Point(no_ch2cp1_mo, 15);
+                ParameterSendButton.Size = new System.Drawing.Size(130, 30);
+                ParameterSendButton.Location = new System.Drawing.Point(40, 15);
                 ParameterSendButton.BackColor = System.Drawing.Color.LightGray;
                 ParameterSendButton.Enabled = false;
                 ParameterSendButton.Click += new System.EventHandler(this.ParameterSendButton_Click);
 
                 ParameterReceiveButton.Name = "ParameterSendButton";
-                ParameterReceiveButton.Size = new System.Drawing.Size(130, ERROR_HISTORY_MAX);
+                ParameterReceiveButton.Size = new System.Drawing.Size(130, 30);
                 ParameterReceiveButton.Location = new System.Drawing.Point(190, 15);
                 ParameterReceiveButton.BackColor = System.Drawing.Color.LightGray;
                 ParameterReceiveButton.Click += new System.EventHandler(this.ParameterReceiveButton_Click);
                 ParameterReceiveButton.Enabled = false;
 
                 ParameterInitButton.Name = "ParameterSendButton";
-                ParameterInitButton.Size = new System.Drawing.Size(130, ERROR_HISTORY_MAX);
+                ParameterInitButton.Size = new System.Drawing.Size(130, 30);
                 ParameterInitButton.Location = new System.Drawing.Point(340, 15);
                 ParameterInitButton.BackColor = System.Drawing.Color.LightGray;
                 ParameterInitButton.Click += new System.EventHandler(this.ParameterInitButton_Click);
@@ -1328,11 +1328,11 @@ namespace MonitorForSensorSupportSoftware
                 ParameterConnectingLabel.Name = "ParameterConnectingLabel";
                 ParameterConnectingLabel.Size = new System.Drawing.Size(100, 15);
                 ParameterConnectingLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-                ParameterConnectingLabel.Location = new System.Drawing.Point(600, no_disp);
+                ParameterConnectingLabel.Location = new System.Drawing.Point(600, 10);
 
                 ParameterConnectingComboBox.Name = "ParameterConnectingComboBox";
-                ParameterConnectingComboBox.Size = new System.Drawing.Size(80, AlarmCount);
-                ParameterConnectingComboBox.Location = new System.Drawing.Point(700, no_disp);
+                ParameterConnectingComboBox.Size = new System.Drawing.Size(80, 20);
+                ParameterConnectingComboBox.Location = new System.Drawing.Point(700, 10);
 
                 ParameterModeDescriptionLabel.Name = "ParameterModeDescriptionLabel";
                 ParameterModeDescriptionLabel.AutoSize = true;
@@ -1343,7 +1343,7 @@ namespace MonitorForSensorSupportSoftware
                 ParameterCh1Cp1Label.Location = new System.Drawing.Point(5, 80);
 
                 ParameterCh1Cp1ComboBox.Name = "ParameterCh1Cp1ComboBox";
-                ParameterCh1Cp1ComboBox.Size = new System.Drawing.Size(130, AlarmCount);
+                ParameterCh1Cp1ComboBox.Size = new System.Drawing.Size(130, 20);
                 ParameterCh1Cp1ComboBox.Location = new System.Drawing.Point(125, 80);
                 ParameterCh1Cp1ComboBox.TextChanged += new EventHandler(ParameterCh1Cp1ComboBox_TextChanged);
 
@@ -1353,7 +1353,7 @@ namespace MonitorForSensorSupportSoftware
                 ParameterCh1Cp2Label.Location = new System.Drawing.Point(275, 80);
 
                 ParameterCh1Cp2ComboBox.Name = "ParameterCh1Cp2ComboBox";
-                ParameterCh1Cp2ComboBox.Size = new System.Drawing.Size(130, AlarmCount);
+                ParameterCh1Cp2ComboBox.Size = new System.Drawing.Size(130, 20);
                 ParameterCh1Cp2ComboBox.Location = new System.Drawing.Point(395, 80);
                 ParameterCh1Cp2ComboBox.TextChanged += new EventHandler(ParameterCh1Cp2ComboBox_TextChanged);
 
@@ -1363,7 +1363,7 @@ namespace MonitorForSensorSupportSoftware
                 ParameterCh2Cp1Label.Location = new System.Drawing.Point(5, 105);
 
                 ParameterCh2Cp1ComboBox.Name = "ParameterCh2Cp1ComboBox";
-                ParameterCh2Cp1ComboBox.Size = new System.Drawing.Size(130, AlarmCount);
+                ParameterCh2Cp1ComboBox.Size = new System.Drawing.Size(130, 20);
                 ParameterCh2Cp1ComboBox.Location = new System.Drawing.Point(125, 105);
                 ParameterCh2Cp1ComboBox.TextChanged += new EventHandler(ParameterCh2Cp1ComboBox_TextChanged);
 
@@ -1372,7 +1372,7 @@ namespace MonitorForSensorSupportSoftware
                 ParameterCh2Cp2Label.Location = new System.Drawing.Point(275, 105);
 
                 ParameterCh2Cp2ComboBox.Name = "ParameterCh2Cp2ComboBox";
-                ParameterCh2Cp2ComboBox.Size = new System.Drawing.Size(130, AlarmCount);
+                ParameterCh2Cp2ComboBox.Size = new System.Drawing.Size(130, 20);
                 ParameterCh2Cp2ComboBox.Location = new System.Drawing.Point(395, 105);
                 ParameterCh2Cp2ComboBox.TextChanged += new EventHandler(ParameterCh2Cp2ComboBox_TextChanged);
 
@@ -1384,12 +1384,12 @@ namespace MonitorForSensorSupportSoftware
                 //ノーマルモード共通
                 NormalModeCh1GroupBox.Name = "NormalModeCh1GroupBox";
                 NormalModeCh1GroupBox.Size = new System.Drawing.Size(560, 180);
-                NormalModeCh1GroupBox.Location = new System.Drawing.Point(no_disp, 140);
+                NormalModeCh1GroupBox.Location = new System.Drawing.Point(10, 140);
                 NormalModeCh1GroupBox.Visible = true;
 
                 NormalModeCh2GroupBox.Name = "NormalModeCh2GroupBox";
                 NormalModeCh2GroupBox.Size = new System.Drawing.Size(560, 180);
-                NormalModeCh2GroupBox.Location = new System.Drawing.Point(no_disp, 321);
+                NormalModeCh2GroupBox.Location = new System.Drawing.Point(10, 321);
                 NormalModeCh2GroupBox.Visible = true;
 
                 NormalModeCh1HThreshold_RangeLabel.Name = "NormalModeCh1HThreshold_RangeLabel";
@@ -1415,17 +1415,17 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh1Cp1GroupBox.Name = "NormalModeCh1Cp1GroupBox";
                 NormalModeCh1Cp1GroupBox.Size = new System.Drawing.Size(200, 160);
-                NormalModeCh1Cp1GroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp1GroupBox.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1GroupBox.Controls.Add(NormalModeCh1Cp1GroupBox);
 
                 NormalModeCh1Cp1HGroupBox.Name = "NormalModeCh1Cp1HGroupBox";
                 NormalModeCh1Cp1HGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh1Cp1HGroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp1HGroupBox.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1Cp1HGroupBox.Enabled = true;
 
                 NormalModeCh1Cp1LGroupBox.Name = "NormalModeCh1Cp1LGroupBox";
                 NormalModeCh1Cp1LGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh1Cp1LGroupBox.Location = new System.Drawing.Point(no_disp, 86);
+                NormalModeCh1Cp1LGroupBox.Location = new System.Drawing.Point(10, 86);
                 NormalModeCh1Cp1LGroupBox.Enabled = false;
 
                 NormalModeCh1Cp1GroupBox.Controls.Add(NormalModeCh1Cp1HGroupBox);
@@ -1433,7 +1433,7 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh1Cp1HThreshold_TitleLabel.Name = "NormalModeCh1Cp1HThreshold_TitleLabel";
                 NormalModeCh1Cp1HThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp1HThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp1HThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1Cp1HThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp1HThreshold_UnitLabel.Name = "NormalModeCh1Cp1HThreshold_UnitLabel";
@@ -1441,40 +1441,40 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh1Cp1HThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh1Cp1HThresholdTextBox.Name = "NormalModeCh1Cp1HThresholdTextBox";
-                NormalModeCh1Cp1HThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh1Cp1HThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh1Cp1HThresholdTextBox.Location = new System.Drawing.Point(100, 15);
                 NormalModeCh1Cp1HThresholdTextBox.TextChanged += new EventHandler(NormalModeCh1Cp1HThresholdTextBox_TextChanged);
 
                 NormalModeCh1Cp1HHys_TitleLabel.Name = "NormalModeCh1Cp1HHys_TitleLabel";
                 NormalModeCh1Cp1HHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp1HHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh1Cp1HHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh1Cp1HHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp1HHys_UnitLabel.Name = "NormalModeCh1Cp1HHys_UnitLabel";
                 NormalModeCh1Cp1HHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh1Cp1HHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh1Cp1HHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh1Cp1HHysTextBox.Name = "NormalModeCh1Cp1HHysTextBox";
-                NormalModeCh1Cp1HHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh1Cp1HHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh1Cp1HHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh1Cp1HHysTextBox.Location = new System.Drawing.Point(100, 40);
                 NormalModeCh1Cp1HHysTextBox.TextChanged += new EventHandler(NormalModeCh1Cp1HHysTextBox_TextChanged);
 
                 NormalModeCh1Cp1LHys_TitleLabel.Name = "NormalModeCh1Cp1LHys_TitleLabel";
                 NormalModeCh1Cp1LHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp1LHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh1Cp1LHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh1Cp1LHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp1LHys_UnitLabel.Name = "NormalModeCh1Cp1LHys_UnitLabel";
                 NormalModeCh1Cp1LHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh1Cp1LHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh1Cp1LHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh1Cp1LHysTextBox.Name = "NormalModeCh1Cp1LHysTextBox";
-                NormalModeCh1Cp1LHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh1Cp1LHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh1Cp1LHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh1Cp1LHysTextBox.Location = new System.Drawing.Point(100, 40);
 
                 NormalModeCh1Cp1LThreshold_TitleLabel.Name = "NormalModeCh1Cp1LThreshold_TitleLabel";
                 NormalModeCh1Cp1LThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp1LThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp1LThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1Cp1LThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp1LThreshold_UnitLabel.Name = "NormalModeCh1Cp1LThreshold_UnitLabel";
@@ -1482,7 +1482,7 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh1Cp1LThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh1Cp1LThresholdTextBox.Name = "NormalModeCh1Cp1LThresholdTextBox";
-                NormalModeCh1Cp1LThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh1Cp1LThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh1Cp1LThresholdTextBox.Location = new System.Drawing.Point(100, 15);
 
                 NormalModeCh1Cp1HGroupBox.Controls.Add(NormalModeCh1Cp1HThreshold_TitleLabel);
@@ -1506,12 +1506,12 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh1Cp2HGroupBox.Name = "NormalModeCh1Cp2HGroupBox";
                 NormalModeCh1Cp2HGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh1Cp2HGroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp2HGroupBox.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1Cp2HGroupBox.Enabled = false;
 
                 NormalModeCh1Cp2LGroupBox.Name = "NormalModeCh1Cp2LGroupBox";
                 NormalModeCh1Cp2LGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh1Cp2LGroupBox.Location = new System.Drawing.Point(no_disp, 86);
+                NormalModeCh1Cp2LGroupBox.Location = new System.Drawing.Point(10, 86);
                 NormalModeCh1Cp2LGroupBox.Enabled = true;
 
                 NormalModeCh1Cp2GroupBox.Controls.Add(NormalModeCh1Cp2HGroupBox);
@@ -1519,7 +1519,7 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh1Cp2HThreshold_TitleLabel.Name = "NormalModeCh1Cp2HThreshold_TitleLabel";
                 NormalModeCh1Cp2HThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp2HThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp2HThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1Cp2HThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp2HThreshold_UnitLabel.Name = "NormalModeCh1Cp2HThreshold_UnitLabel";
@@ -1527,38 +1527,38 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh1Cp2HThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh1Cp2HThresholdTextBox.Name = "NormalModeCh1Cp2HThresholdTextBox";
-                NormalModeCh1Cp2HThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh1Cp2HThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh1Cp2HThresholdTextBox.Location = new System.Drawing.Point(100, 15);
 
                 NormalModeCh1Cp2HHys_TitleLabel.Name = "NormalModeCh1Cp2HHys_TitleLabel";
                 NormalModeCh1Cp2HHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp2HHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh1Cp2HHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh1Cp2HHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp2HHys_UnitLabel.Name = "NormalModeCh1Cp2HHys_UnitLabel";
                 NormalModeCh1Cp2HHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh1Cp2HHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh1Cp2HHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh1Cp2HHysTextBox.Name = "NormalModeCh1Cp2HHysTextBox";
-                NormalModeCh1Cp2HHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh1Cp2HHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh1Cp2HHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh1Cp2HHysTextBox.Location = new System.Drawing.Point(100, 40);
 
                 NormalModeCh1Cp2LHys_TitleLabel.Name = "NormalModeCh1Cp2LHys_TitleLabel";
                 NormalModeCh1Cp2LHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp2LHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh1Cp2LHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh1Cp2LHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp2LHys_UnitLabel.Name = "NormalModeCh1Cp2LHys_UnitLabel";
                 NormalModeCh1Cp2LHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh1Cp2LHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh1Cp2LHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh1Cp2LHysTextBox.Name = "NormalModeCh1Cp2LHysTextBox";
-                NormalModeCh1Cp2LHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh1Cp2LHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh1Cp2LHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh1Cp2LHysTextBox.Location = new System.Drawing.Point(100, 40);
 
                 NormalModeCh1Cp2LThreshold_TitleLabel.Name = "NormalModeCh1Cp2LThreshold_TitleLabel";
                 NormalModeCh1Cp2LThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh1Cp2LThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh1Cp2LThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh1Cp2LThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh1Cp2LThreshold_UnitLabel.Name = "NormalModeCh1Cp2LThreshold_UnitLabel";
@@ -1566,7 +1566,7 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh1Cp2LThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh1Cp2LThresholdTextBox.Name = "NormalModeCh1Cp2LThresholdTextBox";
-                NormalModeCh1Cp2LThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh1Cp2LThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh1Cp2LThresholdTextBox.Location = new System.Drawing.Point(100, 15);
 
                 NormalModeCh1Cp2HGroupBox.Controls.Add(NormalModeCh1Cp2HThreshold_TitleLabel);
@@ -1606,17 +1606,17 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh2Cp1GroupBox.Name = "NormalModeCh2Cp1GroupBox";
                 NormalModeCh2Cp1GroupBox.Size = new System.Drawing.Size(200, 160);
-                NormalModeCh2Cp1GroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp1GroupBox.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2GroupBox.Controls.Add(NormalModeCh2Cp1GroupBox);
 
                 NormalModeCh2Cp1HGroupBox.Name = "NormalModeCh2Cp1HGroupBox";
                 NormalModeCh2Cp1HGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh2Cp1HGroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp1HGroupBox.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2Cp1HGroupBox.Enabled = true;
 
                 NormalModeCh2Cp1LGroupBox.Name = "NormalModeCh2Cp1LGroupBox";
                 NormalModeCh2Cp1LGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh2Cp1LGroupBox.Location = new System.Drawing.Point(no_disp, 86);
+                NormalModeCh2Cp1LGroupBox.Location = new System.Drawing.Point(10, 86);
                 NormalModeCh2Cp1LGroupBox.Enabled = false;
 
                 NormalModeCh2Cp1GroupBox.Controls.Add(NormalModeCh2Cp1HGroupBox);
@@ -1624,7 +1624,7 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh2Cp1HThreshold_TitleLabel.Name = "NormalModeCh2Cp1HThreshold_TitleLabel";
                 NormalModeCh2Cp1HThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp1HThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp1HThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2Cp1HThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp1HThreshold_UnitLabel.Name = "NormalModeCh2Cp1HThreshold_UnitLabel";
@@ -1632,40 +1632,40 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh2Cp1HThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh2Cp1HThresholdTextBox.Name = "NormalModeCh2Cp1HThresholdTextBox";
-                NormalModeCh2Cp1HThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh2Cp1HThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh2Cp1HThresholdTextBox.Location = new System.Drawing.Point(100, 15);
                 NormalModeCh2Cp1HThresholdTextBox.TextChanged += new EventHandler(NormalModeCh2Cp1HThresholdTextBox_TextChanged);
 
                 NormalModeCh2Cp1HHys_TitleLabel.Name = "NormalModeCh2Cp1HHys_TitleLabel";
                 NormalModeCh2Cp1HHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp1HHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh2Cp1HHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh2Cp1HHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp1HHys_UnitLabel.Name = "NormalModeCh2Cp1HHys_UnitLabel";
                 NormalModeCh2Cp1HHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh2Cp1HHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh2Cp1HHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh2Cp1HHysTextBox.Name = "NormalModeCh2Cp1HHysTextBox";
-                NormalModeCh2Cp1HHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh2Cp1HHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh2Cp1HHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh2Cp1HHysTextBox.Location = new System.Drawing.Point(100, 40);
                 NormalModeCh2Cp1HHysTextBox.TextChanged += new EventHandler(NormalModeCh2Cp1HHysTextBox_TextChanged);
 
                 NormalModeCh2Cp1LHys_TitleLabel.Name = "NormalModeCh2Cp1LHys_TitleLabel";
                 NormalModeCh2Cp1LHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp1LHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh2Cp1LHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh2Cp1LHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp1LHys_UnitLabel.Name = "NormalModeCh2Cp1LHys_UnitLabel";
                 NormalModeCh2Cp1LHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh2Cp1LHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh2Cp1LHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh2Cp1LHysTextBox.Name = "NormalModeCh2Cp1LHysTextBox";
-                NormalModeCh2Cp1LHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh2Cp1LHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh2Cp1LHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh2Cp1LHysTextBox.Location = new System.Drawing.Point(100, 40);
 
                 NormalModeCh2Cp1LThreshold_TitleLabel.Name = "NormalModeCh2Cp1LThreshold_TitleLabel";
                 NormalModeCh2Cp1LThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp1LThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp1LThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2Cp1LThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp1LThreshold_UnitLabel.Name = "NormalModeCh2Cp1LThreshold_UnitLabel";
@@ -1673,7 +1673,7 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh2Cp1LThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh2Cp1LThresholdTextBox.Name = "NormalModeCh2Cp1LThresholdTextBox";
-                NormalModeCh2Cp1LThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh2Cp1LThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh2Cp1LThresholdTextBox.Location = new System.Drawing.Point(100, 15);
 
                 NormalModeCh2Cp1HGroupBox.Controls.Add(NormalModeCh2Cp1HThreshold_TitleLabel);
@@ -1697,12 +1697,12 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh2Cp2HGroupBox.Name = "NormalModeCh2Cp2HGroupBox";
                 NormalModeCh2Cp2HGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh2Cp2HGroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp2HGroupBox.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2Cp2HGroupBox.Enabled = false;
 
                 NormalModeCh2Cp2LGroupBox.Name = "NormalModeCh2Cp2LGroupBox";
                 NormalModeCh2Cp2LGroupBox.Size = new System.Drawing.Size(180, 70);
-                NormalModeCh2Cp2LGroupBox.Location = new System.Drawing.Point(no_disp, 86);
+                NormalModeCh2Cp2LGroupBox.Location = new System.Drawing.Point(10, 86);
                 NormalModeCh2Cp2LGroupBox.Enabled = true;
 
                 NormalModeCh2Cp2GroupBox.Controls.Add(NormalModeCh2Cp2HGroupBox);
@@ -1710,7 +1710,7 @@ namespace MonitorForSensorSupportSoftware
 
                 NormalModeCh2Cp2HThreshold_TitleLabel.Name = "NormalModeCh2Cp2HThreshold_TitleLabel";
                 NormalModeCh2Cp2HThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp2HThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp2HThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2Cp2HThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp2HThreshold_UnitLabel.Name = "NormalModeCh2Cp2HThreshold_UnitLabel";
@@ -1718,38 +1718,38 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh2Cp2HThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh2Cp2HThresholdTextBox.Name = "NormalModeCh2Cp2HThresholdTextBox";
-                NormalModeCh2Cp2HThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh2Cp2HThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh2Cp2HThresholdTextBox.Location = new System.Drawing.Point(100, 15);
 
                 NormalModeCh2Cp2HHys_TitleLabel.Name = "NormalModeCh2Cp2HHys_TitleLabel";
                 NormalModeCh2Cp2HHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp2HHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh2Cp2HHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh2Cp2HHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp2HHys_UnitLabel.Name = "NormalModeCh2Cp2HHys_UnitLabel";
                 NormalModeCh2Cp2HHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh2Cp2HHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh2Cp2HHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh2Cp2HHysTextBox.Name = "NormalModeCh2Cp2HHysTextBox";
-                NormalModeCh2Cp2HHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh2Cp2HHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh2Cp2HHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh2Cp2HHysTextBox.Location = new System.Drawing.Point(100, 40);
 
                 NormalModeCh2Cp2LHys_TitleLabel.Name = "NormalModeCh2Cp2LHys_TitleLabel";
                 NormalModeCh2Cp2LHys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp2LHys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                NormalModeCh2Cp2LHys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 NormalModeCh2Cp2LHys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp2LHys_UnitLabel.Name = "NormalModeCh2Cp2LHys_UnitLabel";
                 NormalModeCh2Cp2LHys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                NormalModeCh2Cp2LHys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                NormalModeCh2Cp2LHys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 NormalModeCh2Cp2LHysTextBox.Name = "NormalModeCh2Cp2LHysTextBox";
-                NormalModeCh2Cp2LHysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                NormalModeCh2Cp2LHysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                NormalModeCh2Cp2LHysTextBox.Size = new System.Drawing.Size(50, 20);
+                NormalModeCh2Cp2LHysTextBox.Location = new System.Drawing.Point(100, 40);
 
                 NormalModeCh2Cp2LThreshold_TitleLabel.Name = "NormalModeCh2Cp2LThreshold_TitleLabel";
                 NormalModeCh2Cp2LThreshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                NormalModeCh2Cp2LThreshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                NormalModeCh2Cp2LThreshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 NormalModeCh2Cp2LThreshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 NormalModeCh2Cp2LThreshold_UnitLabel.Name = "NormalModeCh2Cp2LThreshold_UnitLabel";
@@ -1757,7 +1757,7 @@ namespace MonitorForSensorSupportSoftware
                 NormalModeCh2Cp2LThreshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 NormalModeCh2Cp2LThresholdTextBox.Name = "NormalModeCh2Cp2LThresholdTextBox";
-                NormalModeCh2Cp2LThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                NormalModeCh2Cp2LThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 NormalModeCh2Cp2LThresholdTextBox.Location = new System.Drawing.Point(100, 15);
 
                 NormalModeCh2Cp2HGroupBox.Controls.Add(NormalModeCh2Cp2HThreshold_TitleLabel);
@@ -1778,17 +1778,17 @@ namespace MonitorForSensorSupportSoftware
                 //簡易モード
                 EasyModeCh1GroupBox.Name = "EasyModeCh1GroupBox";
                 EasyModeCh1GroupBox.Size = new System.Drawing.Size(560, 180);
-                EasyModeCh1GroupBox.Location = new System.Drawing.Point(no_disp, 140);
+                EasyModeCh1GroupBox.Location = new System.Drawing.Point(10, 140);
                 EasyModeCh1GroupBox.Visible = false;
 
                 EasyModeCh2GroupBox.Name = "EasyModeCh2GroupBox";
                 EasyModeCh2GroupBox.Size = new System.Drawing.Size(560, 180);
-                EasyModeCh2GroupBox.Location = new System.Drawing.Point(no_disp, 321);
+                EasyModeCh2GroupBox.Location = new System.Drawing.Point(10, 321);
                 EasyModeCh2GroupBox.Visible = false;
 
                 EasyModeCh1Threshold_RangeLabel.Name = "EasyModeCh1Threshold_RangeLabel";
                 EasyModeCh1Threshold_RangeLabel.Size = new System.Drawing.Size(120, 15);
-                EasyModeCh1Threshold_RangeLabel.Location = new System.Drawing.Point(420, ERROR_HISTORY_MAX);
+                EasyModeCh1Threshold_RangeLabel.Location = new System.Drawing.Point(420, 30);
 
                 EasyModeCh1Hys_RangeLabel.Name = "EasyModeCh1Hys_RangeLabel";
                 EasyModeCh1Hys_RangeLabel.Size = new System.Drawing.Size(120, 15);
@@ -1799,12 +1799,12 @@ namespace MonitorForSensorSupportSoftware
 
                 EasyModeCh1Cp1GroupBox.Name = "EasyModeCh1Cp1GroupBox";
                 EasyModeCh1Cp1GroupBox.Size = new System.Drawing.Size(200, 160);
-                EasyModeCh1Cp1GroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                EasyModeCh1Cp1GroupBox.Location = new System.Drawing.Point(10, 15);
                 EasyModeCh1GroupBox.Controls.Add(EasyModeCh1Cp1GroupBox);
 
                 EasyModeCh1Cp1Threshold_TitleLabel.Name = "EasyModeCh1Cp1Threshold_TitleLabel";
                 EasyModeCh1Cp1Threshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh1Cp1Threshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                EasyModeCh1Cp1Threshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 EasyModeCh1Cp1Threshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh1Cp1Threshold_UnitLabel.Name = "EasyModeCh1Cp1Threshold_UnitLabel";
@@ -1812,22 +1812,22 @@ namespace MonitorForSensorSupportSoftware
                 EasyModeCh1Cp1Threshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 EasyModeCh1Cp1ThresholdTextBox.Name = "EasyModeCh1Cp1ThresholdTextBox";
-                EasyModeCh1Cp1ThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                EasyModeCh1Cp1ThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 EasyModeCh1Cp1ThresholdTextBox.Location = new System.Drawing.Point(100, 15);
                 EasyModeCh1Cp1ThresholdTextBox.TextChanged += new EventHandler(EasyModeCh1Cp1ThresholdTextBox_TextChanged);
 
                 EasyModeCh1Cp1Hys_TitleLabel.Name = "EasyModeCh1Cp1Hys_TitleLabel";
                 EasyModeCh1Cp1Hys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh1Cp1Hys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                EasyModeCh1Cp1Hys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 EasyModeCh1Cp1Hys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh1Cp1Hys_UnitLabel.Name = "EasyModeCh1Cp1Hys_UnitLabel";
                 EasyModeCh1Cp1Hys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                EasyModeCh1Cp1Hys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                EasyModeCh1Cp1Hys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 EasyModeCh1Cp1HysTextBox.Name = "EasyModeCh1Cp1HysTextBox";
-                EasyModeCh1Cp1HysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                EasyModeCh1Cp1HysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                EasyModeCh1Cp1HysTextBox.Size = new System.Drawing.Size(50, 20);
+                EasyModeCh1Cp1HysTextBox.Location = new System.Drawing.Point(100, 40);
                 EasyModeCh1Cp1HysTextBox.TextChanged += new EventHandler(EasyModeCh1Cp1HysTextBox_TextChanged);
 
                 EasyModeCh1Cp1GroupBox.Controls.Add(EasyModeCh1Cp1Threshold_TitleLabel);
@@ -1844,7 +1844,7 @@ namespace MonitorForSensorSupportSoftware
 
                 EasyModeCh1Cp2Threshold_TitleLabel.Name = "EasyModeCh1Cp2Threshold_TitleLabel";
                 EasyModeCh1Cp2Threshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh1Cp2Threshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                EasyModeCh1Cp2Threshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 EasyModeCh1Cp2Threshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh1Cp2Threshold_UnitLabel.Name = "EasyModeCh1Cp2Threshold_UnitLabel";
@@ -1852,22 +1852,22 @@ namespace MonitorForSensorSupportSoftware
                 EasyModeCh1Cp2Threshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 EasyModeCh1Cp2ThresholdTextBox.Name = "EasyModeCh1Cp2ThresholdTextBox";
-                EasyModeCh1Cp2ThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                EasyModeCh1Cp2ThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 EasyModeCh1Cp2ThresholdTextBox.Location = new System.Drawing.Point(100, 15);
                 EasyModeCh1Cp2ThresholdTextBox.Enabled = false;
 
                 EasyModeCh1Cp2Hys_TitleLabel.Name = "EasyModeCh1Cp2Hys_TitleLabel";
                 EasyModeCh1Cp2Hys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh1Cp2Hys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                EasyModeCh1Cp2Hys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 EasyModeCh1Cp2Hys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh1Cp2Hys_UnitLabel.Name = "EasyModeCh1Cp2Hys_UnitLabel";
                 EasyModeCh1Cp2Hys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                EasyModeCh1Cp2Hys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                EasyModeCh1Cp2Hys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 EasyModeCh1Cp2HysTextBox.Name = "EasyModeCh1Cp2HysTextBox";
-                EasyModeCh1Cp2HysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                EasyModeCh1Cp2HysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                EasyModeCh1Cp2HysTextBox.Size = new System.Drawing.Size(50, 20);
+                EasyModeCh1Cp2HysTextBox.Location = new System.Drawing.Point(100, 40);
                 EasyModeCh1Cp2HysTextBox.Enabled = false;
 
                 EasyModeCh1Cp2GroupBox.Controls.Add(EasyModeCh1Cp2Threshold_TitleLabel);
@@ -1879,7 +1879,7 @@ namespace MonitorForSensorSupportSoftware
 
                 EasyModeCh2Threshold_RangeLabel.Name = "EasyModeCh1Threshold_RangeLabel";
                 EasyModeCh2Threshold_RangeLabel.Size = new System.Drawing.Size(120, 15);
-                EasyModeCh2Threshold_RangeLabel.Location = new System.Drawing.Point(420, ERROR_HISTORY_MAX);
+                EasyModeCh2Threshold_RangeLabel.Location = new System.Drawing.Point(420, 30);
 
                 EasyModeCh2Hys_RangeLabel.Name = "EasyModeCh1Hys_RangeLabel";
                 EasyModeCh2Hys_RangeLabel.Size = new System.Drawing.Size(120, 15);
@@ -1890,12 +1890,12 @@ namespace MonitorForSensorSupportSoftware
 
                 EasyModeCh2Cp1GroupBox.Name = "EasyModeCh2Cp1GroupBox";
                 EasyModeCh2Cp1GroupBox.Size = new System.Drawing.Size(200, 160);
-                EasyModeCh2Cp1GroupBox.Location = new System.Drawing.Point(no_disp, 15);
+                EasyModeCh2Cp1GroupBox.Location = new System.Drawing.Point(10, 15);
                 EasyModeCh2GroupBox.Controls.Add(EasyModeCh2Cp1GroupBox);
 
                 EasyModeCh2Cp1Threshold_TitleLabel.Name = "EasyModeCh2Cp1Threshold_TitleLabel";
                 EasyModeCh2Cp1Threshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh2Cp1Threshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                EasyModeCh2Cp1Threshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 EasyModeCh2Cp1Threshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh2Cp1Threshold_UnitLabel.Name = "EasyModeCh2Cp1Threshold_UnitLabel";
@@ -1903,22 +1903,22 @@ namespace MonitorForSensorSupportSoftware
                 EasyModeCh2Cp1Threshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 EasyModeCh2Cp1ThresholdTextBox.Name = "EasyModeCh2Cp1ThresholdTextBox";
-                EasyModeCh2Cp1ThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                EasyModeCh2Cp1ThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 EasyModeCh2Cp1ThresholdTextBox.Location = new System.Drawing.Point(100, 15);
                 EasyModeCh2Cp1ThresholdTextBox.TextChanged += new EventHandler(EasyModeCh2Cp1ThresholdTextBox_TextChanged);
 
                 EasyModeCh2Cp1Hys_TitleLabel.Name = "EasyModeCh2Cp1Hys_TitleLabel";
                 EasyModeCh2Cp1Hys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh2Cp1Hys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                EasyModeCh2Cp1Hys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 EasyModeCh2Cp1Hys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh2Cp1Hys_UnitLabel.Name = "EasyModeCh2Cp1Hys_UnitLabel";
                 EasyModeCh2Cp1Hys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                EasyModeCh2Cp1Hys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                EasyModeCh2Cp1Hys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 EasyModeCh2Cp1HysTextBox.Name = "EasyModeCh2Cp1HysTextBox";
-                EasyModeCh2Cp1HysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                EasyModeCh2Cp1HysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                EasyModeCh2Cp1HysTextBox.Size = new System.Drawing.Size(50, 20);
+                EasyModeCh2Cp1HysTextBox.Location = new System.Drawing.Point(100, 40);
                 EasyModeCh2Cp1HysTextBox.TextChanged += new EventHandler(EasyModeCh2Cp1HysTextBox_TextChanged);
 
                 EasyModeCh2Cp1GroupBox.Controls.Add(EasyModeCh2Cp1Threshold_TitleLabel);
@@ -1935,7 +1935,7 @@ namespace MonitorForSensorSupportSoftware
 
                 EasyModeCh2Cp2Threshold_TitleLabel.Name = "EasyModeCh2Cp2Threshold_TitleLabel";
                 EasyModeCh2Cp2Threshold_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh2Cp2Threshold_TitleLabel.Location = new System.Drawing.Point(no_disp, 15);
+                EasyModeCh2Cp2Threshold_TitleLabel.Location = new System.Drawing.Point(10, 15);
                 EasyModeCh2Cp2Threshold_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh2Cp2Threshold_UnitLabel.Name = "EasyModeCh2Cp2Threshold_UnitLabel";
@@ -1943,22 +1943,22 @@ namespace MonitorForSensorSupportSoftware
                 EasyModeCh2Cp2Threshold_UnitLabel.Location = new System.Drawing.Point(150, 15);
 
                 EasyModeCh2Cp2ThresholdTextBox.Name = "EasyModeCh2Cp2ThresholdTextBox";
-                EasyModeCh2Cp2ThresholdTextBox.Size = new System.Drawing.Size(50, AlarmCount);
+                EasyModeCh2Cp2ThresholdTextBox.Size = new System.Drawing.Size(50, 20);
                 EasyModeCh2Cp2ThresholdTextBox.Location = new System.Drawing.Point(100, 15);
                 EasyModeCh2Cp2ThresholdTextBox.Enabled = false;
 
                 EasyModeCh2Cp2Hys_TitleLabel.Name = "EasyModeCh2Cp2Hys_TitleLabel";
                 EasyModeCh2Cp2Hys_TitleLabel.Size = new System.Drawing.Size(90, 15);
-                EasyModeCh2Cp2Hys_TitleLabel.Location = new System.Drawing.Point(no_disp, no_ch2cp1_mo);
+                EasyModeCh2Cp2Hys_TitleLabel.Location = new System.Drawing.Point(10, 40);
                 EasyModeCh2Cp2Hys_TitleLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
 
                 EasyModeCh2Cp2Hys_UnitLabel.Name = "EasyModeCh2Cp2Hys_UnitLabel";
                 EasyModeCh2Cp2Hys_UnitLabel.Size = new System.Drawing.Size(15, 15);
-                EasyModeCh2Cp2Hys_UnitLabel.Location = new System.Drawing.Point(150, no_ch2cp1_mo);
+                EasyModeCh2Cp2Hys_UnitLabel.Location = new System.Drawing.Point(150, 40);
 
                 EasyModeCh2Cp2HysTextBox.Name = "EasyModeCh2Cp2HysTextBox";
-                EasyModeCh2Cp2HysTextBox.Size = new System.Drawing.Size(50, AlarmCount);
-                EasyModeCh2Cp2HysTextBox.Location = new System.Drawing.Point(100, no_ch2cp1_mo);
+                EasyModeCh2Cp2HysTextBox.Size = new System.Drawing.Size(50, 20);
+                EasyModeCh2Cp2HysTextBox.Location = new System.Drawing.Point(100, 40);
                 EasyModeCh2Cp2HysTextBox.Enabled = false;
 
                 EasyModeCh2Cp2GroupBox.Controls.Add(EasyModeCh2Cp2Threshold_TitleLabel);
@@ -2003,7 +2003,7 @@ namespace MonitorForSensorSupportSoftware
 
             Monitor2ParameterSendButton.Text = TextLabelLanguage[9, set_language];
             Monitor2ParameterSendButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            Monitor2ParameterReceiveButton.Text = TextLabelLanguage[no_disp, set_language];
+            Monitor2ParameterReceiveButton.Text = TextLabelLanguage[10, set_language];
             Monitor2ParameterReceiveButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             Monitor2ParameterInitButton.Text = TextLabelLanguage[11, set_language];
             Monitor2ParameterInitButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
@@ -2011,21 +2011,21 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 Monitor2ParameterSendButton.Name = "Monitor2ParameterSendButton";
-                Monitor2ParameterSendButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
-                Monitor2ParameterSendButton.Location = new System.Drawing.Point(no_ch2cp1_mo, 460);
+                Monitor2ParameterSendButton.Size = new System.Drawing.Size(150, 30);
+                Monitor2ParameterSendButton.Location = new System.Drawing.Point(40, 460);
                 Monitor2ParameterSendButton.BackColor = System.Drawing.Color.LightGray;
                 Monitor2ParameterSendButton.Enabled = false;
                 Monitor2ParameterSendButton.Click += new System.EventHandler(this.Monitor2ParameterSendButton_Click);
 
                 Monitor2ParameterReceiveButton.Name = "Monitor2ParameterSendButton";
-                Monitor2ParameterReceiveButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                Monitor2ParameterReceiveButton.Size = new System.Drawing.Size(150, 30);
                 Monitor2ParameterReceiveButton.Location = new System.Drawing.Point(220, 460);
                 Monitor2ParameterReceiveButton.BackColor = System.Drawing.Color.LightGray;
                 Monitor2ParameterReceiveButton.Enabled = false;
                 Monitor2ParameterReceiveButton.Click += new System.EventHandler(this.Monitor2ParameterReceiveButton_Click);
 
                 Monitor2ParameterInitButton.Name = "Monitor2ParameterSendButton";
-                Monitor2ParameterInitButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                Monitor2ParameterInitButton.Size = new System.Drawing.Size(150, 30);
                 Monitor2ParameterInitButton.Location = new System.Drawing.Point(400, 460);
                 Monitor2ParameterInitButton.BackColor = System.Drawing.Color.LightGray;
                 Monitor2ParameterInitButton.Enabled = false;
@@ -2041,7 +2041,7 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 Monitor2Parameter_Label.Name = "Monitor2Parameter_Label";
-                Monitor2Parameter_Label.Location = new System.Drawing.Point(200, no_disp);
+                Monitor2Parameter_Label.Location = new System.Drawing.Point(200, 10);
                 tabPage2[1].Controls.Add(Monitor2Parameter_Label);
             }
 
@@ -2095,37 +2095,37 @@ namespace MonitorForSensorSupportSoftware
                 {
 
                     Monitor2Parameter_No[ii].Name = "Monitor2Parameter_No" + ii;
-                    Monitor2Parameter_No[ii].Size = new System.Drawing.Size(ERROR_HISTORY_MAX, AlarmCount);
+                    Monitor2Parameter_No[ii].Size = new System.Drawing.Size(30, 20);
                     Monitor2Parameter_GroupBox[ii].Name = "Monitor2Parameter_GroupBox" + ii;
                     Monitor2Parameter_GroupBox[ii].Size = new System.Drawing.Size(450, 75);
                     Monitor2Parameter_GroupBox[ii].Visible = false;
 
                     Monitor2Parameter_Name[ii].Name = "Monitor2Parameter_Name" + ii;
-                    Monitor2Parameter_Name[ii].Size = new System.Drawing.Size(200, AlarmCount);
+                    Monitor2Parameter_Name[ii].Size = new System.Drawing.Size(200, 20);
                     Monitor2Parameter_Data[ii].Name = "Monitor2Parameter_Data" + ii;
-                    Monitor2Parameter_Data[ii].Size = new System.Drawing.Size(50, AlarmCount);
+                    Monitor2Parameter_Data[ii].Size = new System.Drawing.Size(50, 20);
                     Monitor2Parameter_Data[ii].TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     Monitor2Parameter_Data[ii].TabIndex = ii;
                     Monitor2Parameter_Data[ii].KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Parameter_Data_KeyPress);
                     Monitor2Parameter_Data[ii].TextChanged += new System.EventHandler(this.Parameter_Data_TextChanged);
                     Monitor2Parameter_Init[ii].Name = "Monitor2Parameter_Init" + ii;
-                    Monitor2Parameter_Init[ii].Size = new System.Drawing.Size(no_ch2cp2l_th, AlarmCount);
+                    Monitor2Parameter_Init[ii].Size = new System.Drawing.Size(35, 20);
                     Monitor2Parameter_Unit[ii].Name = "Monitor2Parameter_Unit" + ii;
-                    Monitor2Parameter_Unit[ii].Size = new System.Drawing.Size(50, AlarmCount);
+                    Monitor2Parameter_Unit[ii].Size = new System.Drawing.Size(50, 20);
                     Monitor2Parameter_InputUnit[ii].Name = "Monitor2Parameter_InputUnit" + ii;
-                    Monitor2Parameter_InputUnit[ii].Size = new System.Drawing.Size(100, AlarmCount);
+                    Monitor2Parameter_InputUnit[ii].Size = new System.Drawing.Size(100, 20);
                     Monitor2Parameter_Range[ii].Name = "Monitor2Parameter_Range" + ii;
-                    Monitor2Parameter_Range[ii].Size = new System.Drawing.Size(500, AlarmCount);
+                    Monitor2Parameter_Range[ii].Size = new System.Drawing.Size(500, 20);
 
 
                     if (parameter.monitor_up_information[ii].selectdisplayenable == true)
                     {
                         Monitor2Parameter_GroupBox[ii].Location = new System.Drawing.Point(60 + point_x, -40 + i * 80);
-                        Monitor2Parameter_Data[ii].Location = new System.Drawing.Point(50, StatusLabelHeight);
-                        Monitor2Parameter_Unit[ii].Location = new System.Drawing.Point(100, ERROR_HISTORY_MAX);
-                        Monitor2Parameter_InputUnit[ii].Location = new System.Drawing.Point(150, ERROR_HISTORY_MAX);
+                        Monitor2Parameter_Data[ii].Location = new System.Drawing.Point(50, 25);
+                        Monitor2Parameter_Unit[ii].Location = new System.Drawing.Point(100, 30);
+                        Monitor2Parameter_InputUnit[ii].Location = new System.Drawing.Point(150, 30);
                         Monitor2Parameter_Init[ii].Location = new System.Drawing.Point(3, 50);
-                        Monitor2Parameter_Range[ii].Location = new System.Drawing.Point(no_ch2cp1l_hy, 50);
+                        Monitor2Parameter_Range[ii].Location = new System.Drawing.Point(38, 50);
 
                         Monitor2Parameter_GroupBox[ii].BackColor = System.Drawing.Color.LightCyan;
                         Monitor2Parameter_GroupBox[ii].Visible = true;
@@ -2154,7 +2154,7 @@ namespace MonitorForSensorSupportSoftware
 
             OtherCh1ParameterSendButton.Text = TextLabelLanguage[9, set_language];
             OtherCh1ParameterSendButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            OtherCh1ParameterReceiveButton.Text = TextLabelLanguage[no_disp, set_language];
+            OtherCh1ParameterReceiveButton.Text = TextLabelLanguage[10, set_language];
             OtherCh1ParameterReceiveButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             OtherCh1ParameterInitButton.Text = TextLabelLanguage[11, set_language];
             OtherCh1ParameterInitButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
@@ -2166,28 +2166,28 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 OtherCh1ParameterSendButton.Name = "OtherCh1ParameterSendButton";
-                OtherCh1ParameterSendButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh1ParameterSendButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh1ParameterSendButton.Location = new System.Drawing.Point(65, 360);
                 OtherCh1ParameterSendButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh1ParameterSendButton.Enabled = false;
                 OtherCh1ParameterSendButton.Click += new System.EventHandler(this.OtherCh1ParameterSendButton_Click);
 
                 OtherCh1ParameterReceiveButton.Name = "OtherCh1ParameterSendButton";
-                OtherCh1ParameterReceiveButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh1ParameterReceiveButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh1ParameterReceiveButton.Location = new System.Drawing.Point(65, 400);
                 OtherCh1ParameterReceiveButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh1ParameterReceiveButton.Enabled = false;
                 OtherCh1ParameterReceiveButton.Click += new System.EventHandler(this.OtherCh1ParameterReceiveButton_Click);
 
                 OtherCh1ParameterInitButton.Name = "OtherCh1ParameterSendButton";
-                OtherCh1ParameterInitButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh1ParameterInitButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh1ParameterInitButton.Location = new System.Drawing.Point(65, 440);
                 OtherCh1ParameterInitButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh1ParameterInitButton.Enabled = false;
                 OtherCh1ParameterInitButton.Click += new System.EventHandler(this.OtherCh1ParameterInitButton_Click);
 
                 OtherCh1ZeroCalibrationButton.Name = "OtherCh1ZeroCalibrationButton";
-                OtherCh1ZeroCalibrationButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh1ZeroCalibrationButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh1ZeroCalibrationButton.Location = new System.Drawing.Point(65, 480);
                 OtherCh1ZeroCalibrationButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh1ZeroCalibrationButton.Enabled = false;
@@ -2209,7 +2209,7 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 OtherCh1Parameter_Label.Name = "OtherCh1Parameter_Label";
-                OtherCh1Parameter_Label.Location = new System.Drawing.Point(95, no_disp);
+                OtherCh1Parameter_Label.Location = new System.Drawing.Point(95, 10);
                 tabPage2[2].Controls.Add(OtherCh1Parameter_Label);
             }
 
@@ -2286,37 +2286,37 @@ namespace MonitorForSensorSupportSoftware
                 if (first_display == true)
                 {
                     OtherCh1Parameter_No[ii].Name = "OtherCh1Parameter_No" + ii;
-                    OtherCh1Parameter_No[ii].Size = new System.Drawing.Size(ERROR_HISTORY_MAX, AlarmCount);
+                    OtherCh1Parameter_No[ii].Size = new System.Drawing.Size(30, 20);
                     OtherCh1Parameter_GroupBox[ii].Name = "OtherCh1Parameter_GroupBox" + ii;
                     OtherCh1Parameter_GroupBox[ii].Size = new System.Drawing.Size(285, 75);
                     OtherCh1Parameter_GroupBox[ii].Visible = false;
 
                     OtherCh1Parameter_Name[ii].Name = "OtherCh1Parameter_Name" + ii;
-                    OtherCh1Parameter_Name[ii].Size = new System.Drawing.Size(200, AlarmCount);
+                    OtherCh1Parameter_Name[ii].Size = new System.Drawing.Size(200, 20);
                     OtherCh1Parameter_Data[ii].Name = "OtherCh1Parameter_Data" + ii;
-                    OtherCh1Parameter_Data[ii].Size = new System.Drawing.Size(50, AlarmCount);
+                    OtherCh1Parameter_Data[ii].Size = new System.Drawing.Size(50, 20);
                     OtherCh1Parameter_Data[ii].TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     OtherCh1Parameter_Data[ii].TabIndex = ii;
                     OtherCh1Parameter_Data[ii].KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Parameter_Data_KeyPress);
                     OtherCh1Parameter_Data[ii].TextChanged += new System.EventHandler(this.Parameter_Data_TextChanged);
                     OtherCh1Parameter_Init[ii].Name = "OtherCh1Parameter_Init" + ii;
-                    OtherCh1Parameter_Init[ii].Size = new System.Drawing.Size(no_ch2cp2l_th, AlarmCount);
+                    OtherCh1Parameter_Init[ii].Size = new System.Drawing.Size(35, 20);
                     OtherCh1Parameter_Unit[ii].Name = "OtherCh1Parameter_Unit" + ii;
-                    OtherCh1Parameter_Unit[ii].Size = new System.Drawing.Size(50, AlarmCount);
+                    OtherCh1Parameter_Unit[ii].Size = new System.Drawing.Size(50, 20);
                     OtherCh1Parameter_InputUnit[ii].Name = "OtherCh1Parameter_InputUnit" + ii;
-                    OtherCh1Parameter_InputUnit[ii].Size = new System.Drawing.Size(100, AlarmCount);
+                    OtherCh1Parameter_InputUnit[ii].Size = new System.Drawing.Size(100, 20);
                     OtherCh1Parameter_Range[ii].Name = "OtherCh1Parameter_Range" + ii;
-                    OtherCh1Parameter_Range[ii].Size = new System.Drawing.Size(300, AlarmCount);
+                    OtherCh1Parameter_Range[ii].Size = new System.Drawing.Size(300, 20);
 
 
                     if (parameter.information[ii].selectdisplayenable == true)
                     {
                         OtherCh1Parameter_GroupBox[ii].Location = new System.Drawing.Point(3 + point_x, -40 + i * 80);
-                        OtherCh1Parameter_Data[ii].Location = new System.Drawing.Point(50, StatusLabelHeight);
-                        OtherCh1Parameter_Unit[ii].Location = new System.Drawing.Point(100, ERROR_HISTORY_MAX);
-                        OtherCh1Parameter_InputUnit[ii].Location = new System.Drawing.Point(150, ERROR_HISTORY_MAX);
+                        OtherCh1Parameter_Data[ii].Location = new System.Drawing.Point(50, 25);
+                        OtherCh1Parameter_Unit[ii].Location = new System.Drawing.Point(100, 30);
+                        OtherCh1Parameter_InputUnit[ii].Location = new System.Drawing.Point(150, 30);
                         OtherCh1Parameter_Init[ii].Location = new System.Drawing.Point(3, 50);
-                        OtherCh1Parameter_Range[ii].Location = new System.Drawing.Point(no_ch2cp1l_hy, 50);
+                        OtherCh1Parameter_Range[ii].Location = new System.Drawing.Point(38, 50);
 
                         OtherCh1Parameter_GroupBox[ii].BackColor = System.Drawing.Color.LightCyan;
                         OtherCh1Parameter_GroupBox[ii].Visible = true;
@@ -2347,7 +2347,7 @@ namespace MonitorForSensorSupportSoftware
 
             OtherCh2ParameterSendButton.Text = TextLabelLanguage[9, set_language];
             OtherCh2ParameterSendButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            OtherCh2ParameterReceiveButton.Text = TextLabelLanguage[no_disp, set_language];
+            OtherCh2ParameterReceiveButton.Text = TextLabelLanguage[10, set_language];
             OtherCh2ParameterReceiveButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             OtherCh2ParameterInitButton.Text = TextLabelLanguage[11, set_language];
             OtherCh2ParameterInitButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
@@ -2359,28 +2359,28 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 OtherCh2ParameterSendButton.Name = "OtherCh2ParameterSendButton";
-                OtherCh2ParameterSendButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh2ParameterSendButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh2ParameterSendButton.Location = new System.Drawing.Point(350, 360);
                 OtherCh2ParameterSendButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh2ParameterSendButton.Enabled = false;
                 OtherCh2ParameterSendButton.Click += new System.EventHandler(this.OtherCh2ParameterSendButton_Click);
 
                 OtherCh2ParameterReceiveButton.Name = "OtherCh2ParameterSendButton";
-                OtherCh2ParameterReceiveButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh2ParameterReceiveButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh2ParameterReceiveButton.Location = new System.Drawing.Point(350, 400);
                 OtherCh2ParameterReceiveButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh2ParameterReceiveButton.Enabled = false;
                 OtherCh2ParameterReceiveButton.Click += new System.EventHandler(this.OtherCh2ParameterReceiveButton_Click);
 
                 OtherCh2ParameterInitButton.Name = "OtherCh2ParameterSendButton";
-                OtherCh2ParameterInitButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh2ParameterInitButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh2ParameterInitButton.Location = new System.Drawing.Point(350, 440);
                 OtherCh2ParameterInitButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh2ParameterInitButton.Enabled = false;
                 OtherCh2ParameterInitButton.Click += new System.EventHandler(this.OtherCh2ParameterInitButton_Click);
 
                 OtherCh2ZeroCalibrationButton.Name = "OtherCh2ZeroCalibrationButton";
-                OtherCh2ZeroCalibrationButton.Size = new System.Drawing.Size(150, ERROR_HISTORY_MAX);
+                OtherCh2ZeroCalibrationButton.Size = new System.Drawing.Size(150, 30);
                 OtherCh2ZeroCalibrationButton.Location = new System.Drawing.Point(350, 480);
                 OtherCh2ZeroCalibrationButton.BackColor = System.Drawing.Color.LightGray;
                 OtherCh2ZeroCalibrationButton.Enabled = false;
@@ -2401,7 +2401,7 @@ namespace MonitorForSensorSupportSoftware
             if (first_display == true)
             {
                 OtherCh2Parameter_Label.Name = "OtherCh2Parameter_Label";
-                OtherCh2Parameter_Label.Location = new System.Drawing.Point(380, no_disp);
+                OtherCh2Parameter_Label.Location = new System.Drawing.Point(380, 10);
                 tabPage2[2].Controls.Add(OtherCh2Parameter_Label);
             }
 
@@ -2478,37 +2478,37 @@ namespace MonitorForSensorSupportSoftware
                 if (first_display == true)
                 {
                     OtherCh2Parameter_No[ii].Name = "OtherCh2Parameter_No" + ii;
-                    OtherCh2Parameter_No[ii].Size = new System.Drawing.Size(ERROR_HISTORY_MAX, AlarmCount);
+                    OtherCh2Parameter_No[ii].Size = new System.Drawing.Size(30, 20);
                     OtherCh2Parameter_GroupBox[ii].Name = "OtherCh2Parameter_GroupBox" + ii;
                     OtherCh2Parameter_GroupBox[ii].Size = new System.Drawing.Size(285, 75);
                     OtherCh2Parameter_GroupBox[ii].Visible = false;
 
                     OtherCh2Parameter_Name[ii].Name = "OtherCh2Parameter_Name" + ii;
-                    OtherCh2Parameter_Name[ii].Size = new System.Drawing.Size(200, AlarmCount);
+                    OtherCh2Parameter_Name[ii].Size = new System.Drawing.Size(200, 20);
                     OtherCh2Parameter_Data[ii].Name = "OtherCh2Parameter_Data" + ii;
-                    OtherCh2Parameter_Data[ii].Size = new System.Drawing.Size(50, AlarmCount);
+                    OtherCh2Parameter_Data[ii].Size = new System.Drawing.Size(50, 20);
                     OtherCh2Parameter_Data[ii].TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                     OtherCh2Parameter_Data[ii].TabIndex = ii;
                     OtherCh2Parameter_Data[ii].KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Parameter_Data_KeyPress);
                     OtherCh2Parameter_Data[ii].TextChanged += new System.EventHandler(this.Parameter_Data_TextChanged);
                     OtherCh2Parameter_Init[ii].Name = "OtherCh2Parameter_Init" + ii;
-                    OtherCh2Parameter_Init[ii].Size = new System.Drawing.Size(no_ch2cp2l_th, AlarmCount);
+                    OtherCh2Parameter_Init[ii].Size = new System.Drawing.Size(35, 20);
                     OtherCh2Parameter_Unit[ii].Name = "OtherCh2Parameter_Unit" + ii;
-                    OtherCh2Parameter_Unit[ii].Size = new System.Drawing.Size(50, AlarmCount);
+                    OtherCh2Parameter_Unit[ii].Size = new System.Drawing.Size(50, 20);
                     OtherCh2Parameter_InputUnit[ii].Name = "OtherCh2Parameter_InputUnit" + ii;
-                    OtherCh2Parameter_InputUnit[ii].Size = new System.Drawing.Size(100, AlarmCount);
+                    OtherCh2Parameter_InputUnit[ii].Size = new System.Drawing.Size(100, 20);
                     OtherCh2Parameter_Range[ii].Name = "OtherCh2Parameter_Range" + ii;
-                    OtherCh2Parameter_Range[ii].Size = new System.Drawing.Size(300, AlarmCount);
+                    OtherCh2Parameter_Range[ii].Size = new System.Drawing.Size(300, 20);
 
 
                     if (parameter.information[ii].selectdisplayenable == true)
                     {
                         OtherCh2Parameter_GroupBox[ii].Location = new System.Drawing.Point(12 + point_x, -40 + i * 80);
-                        OtherCh2Parameter_Data[ii].Location = new System.Drawing.Point(50, StatusLabelHeight);
-                        OtherCh2Parameter_Unit[ii].Location = new System.Drawing.Point(100, ERROR_HISTORY_MAX);
-                        OtherCh2Parameter_InputUnit[ii].Location = new System.Drawing.Point(150, ERROR_HISTORY_MAX);
+                        OtherCh2Parameter_Data[ii].Location = new System.Drawing.Point(50, 25);
+                        OtherCh2Parameter_Unit[ii].Location = new System.Drawing.Point(100, 30);
+                        OtherCh2Parameter_InputUnit[ii].Location = new System.Drawing.Point(150, 30);
                         OtherCh2Parameter_Init[ii].Location = new System.Drawing.Point(3, 50);
-                        OtherCh2Parameter_Range[ii].Location = new System.Drawing.Point(no_ch2cp1l_hy, 50);
+                        OtherCh2Parameter_Range[ii].Location = new System.Drawing.Point(38, 50);
 
                         OtherCh2Parameter_GroupBox[ii].BackColor = System.Drawing.Color.LightCyan;
                         OtherCh2Parameter_GroupBox[ii].Visible = true;
@@ -2534,10 +2534,10 @@ namespace MonitorForSensorSupportSoftware
             i = 1;
             point_x = 0;
             #region[センサ電荷電圧表示]
-            Bitmap A = new Bitmap(StatusLabelHeight, StatusLabelHeight);
-            Bitmap B = new Bitmap(StatusLabelHeight, StatusLabelHeight);
-            Bitmap C = new Bitmap(StatusLabelHeight, StatusLabelHeight);
-            Bitmap D = new Bitmap(StatusLabelHeight, StatusLabelHeight);
+            Bitmap A = new Bitmap(25, 25);
+            Bitmap B = new Bitmap(25, 25);
+            Bitmap C = new Bitmap(25, 25);
+            Bitmap D = new Bitmap(25, 25);
             Bitmap E = new Bitmap(11, 11);
             Bitmap F = new Bitmap(11, 11);
             Bitmap G = new Bitmap(11, 11);
@@ -2560,28 +2560,28 @@ namespace MonitorForSensorSupportSoftware
             Graphics gk = Graphics.FromImage(K);
             Graphics gl = Graphics.FromImage(L);
 
-            ga.DrawEllipse(System.Drawing.Pens.Black, 0, 0, AlarmCount, AlarmCount);//画像描画
-            ga.FillEllipse(System.Drawing.Brushes.White, 1, 1, no_ch1cp1l_th, no_ch1cp1l_th);
+            ga.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 20, 20);//画像描画
+            ga.FillEllipse(System.Drawing.Brushes.White, 1, 1, 18, 18);
 
-            gb.DrawEllipse(System.Drawing.Pens.Black, 0, 0, AlarmCount, AlarmCount);//画像描画
-            gb.FillEllipse(System.Drawing.Brushes.White, 1, 1, no_ch1cp1l_th, no_ch1cp1l_th);
+            gb.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 20, 20);//画像描画
+            gb.FillEllipse(System.Drawing.Brushes.White, 1, 1, 18, 18);
 
-            gc.DrawEllipse(System.Drawing.Pens.Black, 0, 0, AlarmCount, AlarmCount);//画像描画
-            gc.FillEllipse(System.Drawing.Brushes.White, 1, 1, no_ch1cp1l_th, no_ch1cp1l_th);
+            gc.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 20, 20);//画像描画
+            gc.FillEllipse(System.Drawing.Brushes.White, 1, 1, 18, 18);
 
-            gd.DrawEllipse(System.Drawing.Pens.Black, 0, 0, AlarmCount, AlarmCount);//画像描画
-            gd.FillEllipse(System.Drawing.Brushes.White, 1, 1, no_ch1cp1l_th, no_ch1cp1l_th);
+            gd.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 20, 20);//画像描画
+            gd.FillEllipse(System.Drawing.Brushes.White, 1, 1, 18, 18);
 
-            ge.DrawEllipse(System.Drawing.Pens.Black, 0, 0, no_disp, no_disp);//画像描画
+            ge.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 10, 10);//画像描画
             ge.FillEllipse(System.Drawing.Brushes.White, 1, 1, 8, 8);
 
-            gf.DrawEllipse(System.Drawing.Pens.Black, 0, 0, no_disp, no_disp);//画像描画
+            gf.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 10, 10);//画像描画
             gf.FillEllipse(System.Drawing.Brushes.White, 1, 1, 8, 8);
 
-            gg.DrawEllipse(System.Drawing.Pens.Black, 0, 0, no_disp, no_disp);//画像描画
+            gg.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 10, 10);//画像描画
             gg.FillEllipse(System.Drawing.Brushes.White, 1, 1, 8, 8);
 
-            gh.DrawEllipse(System.Drawing.Pens.Black, 0, 0, no_disp, no_disp);//画像描画
+            gh.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 10, 10);//画像描画
             gh.FillEllipse(System.Drawing.Brushes.White, 1, 1, 8, 8);
 
             gi.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 8, 8);//画像描画
@@ -2695,19 +2695,19 @@ namespace MonitorForSensorSupportSoftware
 
                     if (noise_number == 0)
                     {
-                        name_font_size = no_disp;
-                        groupbox_font_size = no_disp;
+                        name_font_size = 10;
+                        groupbox_font_size = 10;
                         data_font_size = 12;
-                        unit_font_size = no_disp;
+                        unit_font_size = 10;
                         connection_font_size = 8;
                         cp_font_size = 7;
                     }
                     else if (noise_number == 1)
                     {
-                        name_font_size = no_disp;
-                        groupbox_font_size = no_disp;
-                        data_font_size = no_disp;
-                        unit_font_size = no_disp;
+                        name_font_size = 10;
+                        groupbox_font_size = 10;
+                        data_font_size = 10;
+                        unit_font_size = 10;
                         connection_font_size = 7;
                         cp_font_size = 7;
                     }
@@ -2715,7 +2715,7 @@ namespace MonitorForSensorSupportSoftware
                     {
                         name_font_size = 9;
                         groupbox_font_size = 9;
-                        data_font_size = no_disp;
+                        data_font_size = 10;
                         unit_font_size = 9;
                         connection_font_size = 7;
                         cp_font_size = 7;
@@ -2741,23 +2741,23 @@ namespace MonitorForSensorSupportSoftware
                         groupbox_width = 405;
                         groupbox_height = 85;
                         data_width = 80;
-                        data_height = StatusLabelHeight;
+                        data_height = 25;
                         unit_width = 15;
-                        unit_height = AlarmCount;
+                        unit_height = 20;
                         connection_width = 55;
-                        connection_height = AlarmCount;
+                        connection_height = 20;
                         cp_width = 55;
                         cp_height = 15;
-                        circle_size = StatusLabelHeight;
+                        circle_size = 25;
                         groupbox_x = 5;
                         groupbox_y = -70;
                         groupbox_pitch = 90;
                         name_x = 50;
-                        name_y = AlarmCount;
+                        name_y = 20;
                         name2_dx = 100;
                         name2_dy = 0;
                         data_x = 50;
-                        data_y = no_ch2cp1_mo;
+                        data_y = 40;
                         data2_dx = 100;
                         data2_dy = 0;
                         unit_x = 130;
@@ -2765,17 +2765,17 @@ namespace MonitorForSensorSupportSoftware
                         unit2_dx = 100;
                         unit2_dy = 0;
                         connection_x = 3;
-                        connection_y = no_ch2cp1_mo;
+                        connection_y = 40;
                         cp1_x = 245;
                         cp2_x = 245;
-                        cp_y = StatusLabelHeight;
+                        cp_y = 25;
                         cp_dx = 75;
-                        cp2_dy = ERROR_HISTORY_MAX;
+                        cp2_dy = 30;
                         circle1_x = 295;
                         circle3_x = 295;
-                        circle_y = AlarmCount;
+                        circle_y = 20;
                         circle_dx = 75;
-                        circle3_dy = ERROR_HISTORY_MAX;
+                        circle3_dy = 30;
                         rows_per_column = 5;
                         column_pitch = 410;
                     }
@@ -2786,23 +2786,23 @@ namespace MonitorForSensorSupportSoftware
                         groupbox_width = 203;
                         groupbox_height = 85;
                         data_width = 60;
-                        data_height = StatusLabelHeight;
+                        data_height = 25;
                         unit_width = 15;
-                        unit_height = AlarmCount;
+                        unit_height = 20;
                         connection_width = 50;
-                        connection_height = AlarmCount;
-                        cp_width = ERROR_HISTORY_MAX;
+                        connection_height = 20;
+                        cp_width = 30;
                         cp_height = 12;
                         circle_size = 11;
                         groupbox_x = 1;
                         groupbox_y = -70;
                         groupbox_pitch = 90;
-                        name_x = no_disp;
-                        name_y = AlarmCount;
+                        name_x = 10;
+                        name_y = 20;
                         name2_dx = 90;
                         name2_dy = 0;
-                        data_x = AlarmCount;
-                        data_y = no_ch2cp1_mo;
+                        data_x = 20;
+                        data_y = 40;
                         data2_dx = 90;
                         data2_dy = 0;
                         unit_x = 80;
@@ -2810,16 +2810,16 @@ namespace MonitorForSensorSupportSoftware
                         unit2_dx = 90;
                         unit2_dy = 0;
                         connection_x = 150;
-                        connection_y = no_ch1cp2h_th;
+                        connection_y = 17;
                         cp1_x = 5;
                         cp2_x = 95;
                         cp_y = 70;
-                        cp_dx = no_ch2cp1_mo;
+                        cp_dx = 40;
                         cp2_dy = 0;
-                        circle1_x = ERROR_HISTORY_MAX;
+                        circle1_x = 30;
                         circle3_x = 120;
                         circle_y = 70;
-                        circle_dx = no_ch2cp1_mo;
+                        circle_dx = 40;
                         circle3_dy = 0;
                         rows_per_column = 5;
                         column_pitch = 208;
@@ -2836,22 +2836,22 @@ namespace MonitorForSensorSupportSoftware
                         unit_height = 12;
                         connection_width = 55;
                         connection_height = 15;
-                        cp_width = ERROR_HISTORY_MAX;
+                        cp_width = 30;
                         cp_height = 12;
                         circle_size = 9;
                         groupbox_x = 1;
                         groupbox_y = -60;
                         groupbox_pitch = 69;
-                        name_x = no_disp;
+                        name_x = 10;
                         name_y = 15;
                         name2_dx = 90;
                         name2_dy = 0;
-                        data_x = AlarmCount;
-                        data_y = ERROR_HISTORY_MAX;
+                        data_x = 20;
+                        data_y = 30;
                         data2_dx = 80;
                         data2_dy = 0;
                         unit_x = 80;
-                        unit_y = no_ch2cp2h_th;
+                        unit_y = 33;
                         unit2_dx = 90;
                         unit2_dy = 0;
                         connection_x = 145;
@@ -2859,12 +2859,12 @@ namespace MonitorForSensorSupportSoftware
                         cp1_x = 5;
                         cp2_x = 95;
                         cp_y = 47;
-                        cp_dx = no_ch2cp1_mo;
+                        cp_dx = 40;
                         cp2_dy = 0;
-                        circle1_x = ERROR_HISTORY_MAX;
+                        circle1_x = 30;
                         circle3_x = 120;
                         circle_y = 50;
-                        circle_dx = no_ch2cp1_mo;
+                        circle_dx = 40;
                         circle3_dy = 0;
                         rows_per_column = 9;
                         column_pitch = 206;
@@ -3003,14 +3003,14 @@ namespace MonitorForSensorSupportSoftware
                 L.Dispose();
             }
 
-            Bitmap M = new Bitmap(StatusLabelHeight, StatusLabelHeight);
-            Bitmap N = new Bitmap(StatusLabelHeight, StatusLabelHeight);
+            Bitmap M = new Bitmap(25, 25);
+            Bitmap N = new Bitmap(25, 25);
             Graphics gm = Graphics.FromImage(M);//()の中に表示したいビットマップ名を記入
             Graphics gn = Graphics.FromImage(N);
-            gm.DrawEllipse(System.Drawing.Pens.Black, 0, 0, AlarmCount, AlarmCount);//画像描画
-            gm.FillEllipse(System.Drawing.Brushes.White, 1, 1, no_ch1cp1l_th, no_ch1cp1l_th);
-            gn.DrawEllipse(System.Drawing.Pens.Black, 0, 0, AlarmCount, AlarmCount);//画像描画
-            gn.FillEllipse(System.Drawing.Brushes.White, 1, 1, no_ch1cp1l_th, no_ch1cp1l_th);
+            gm.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 20, 20);//画像描画
+            gm.FillEllipse(System.Drawing.Brushes.White, 1, 1, 18, 18);
+            gn.DrawEllipse(System.Drawing.Pens.Black, 0, 0, 20, 20);//画像描画
+            gn.FillEllipse(System.Drawing.Brushes.White, 1, 1, 18, 18);
             gm.Dispose();
             gn.Dispose();
 
@@ -3038,9 +3038,9 @@ namespace MonitorForSensorSupportSoftware
             //
             // LogTimeSelectGroupBox
             // 
-            LogTimeSelectGroupBox.Text = TextLabelLanguage[no_ch2cp1h_th, set_language];
+            LogTimeSelectGroupBox.Text = TextLabelLanguage[32, set_language];
             LogTimeSelectGroupBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            LogTimeSelectLabel.Text = TextLabelLanguage[no_ch2cp2h_th, set_language];
+            LogTimeSelectLabel.Text = TextLabelLanguage[33, set_language];
             LogTimeSelectLabel.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             LogTimeNotesLabel.Text = TextLabelLanguage[43, set_language];
             LogTimeNotesLabel.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
@@ -3059,17 +3059,17 @@ namespace MonitorForSensorSupportSoftware
                 LogTimeCheckBox[i].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             }
 
-            LogTimeSelectComboBox.Text = TextLabelLanguage[no_ch2cp1l_th, set_language];
+            LogTimeSelectComboBox.Text = TextLabelLanguage[34, set_language];
             LogTimeSelectComboBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             LogTimeSelectComboBox.Items.Clear();
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp1l_th, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp2l_th, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp1h_hy, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp2h_hy, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp1l_hy, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp2l_hy, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp1_mo, set_language]);
-            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[no_ch2cp2_mo, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[34, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[35, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[36, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[37, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[38, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[39, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[40, set_language]);
+            LogTimeSelectComboBox.Items.Add(TextLabelLanguage[41, set_language]);
             LogTimeSelectComboBox.Items.Add(TextLabelLanguage[42, set_language]);
 
             if (first_display == true)
@@ -3115,28 +3115,28 @@ namespace MonitorForSensorSupportSoftware
                 int check_column;
                 int check_row;
 
-                check_x = ERROR_HISTORY_MAX;
-                check_y = AlarmCount;
+                check_x = 30;
+                check_y = 20;
                 check_pitch_x = 80;
-                check_pitch_y = no_ch2cp1_mo;
+                check_pitch_y = 40;
                 check_width = 75;
-                check_height = ERROR_HISTORY_MAX;
-                select_label_x = no_disp;
-                select_label_y = check_y + check_pitch_y * 3 + check_height + AlarmCount;
+                check_height = 30;
+                select_label_x = 10;
+                select_label_y = check_y + check_pitch_y * 3 + check_height + 20;
                 select_label_width = 100;
-                select_label_height = ERROR_HISTORY_MAX;
-                select_combo_x = select_label_x + select_label_width + no_disp;
+                select_label_height = 30;
+                select_combo_x = select_label_x + select_label_width + 10;
                 select_combo_y = select_label_y;
                 select_combo_width = 100;
                 select_combo_height = select_label_height;
                 notes_x = select_label_x;
-                notes_y = select_label_y + ERROR_HISTORY_MAX;
+                notes_y = select_label_y + 30;
                 notes_width = 350;
-                notes_height = no_ch2cp1_mo;
+                notes_height = 40;
                 button_x = select_combo_x;
-                button_y = notes_y + no_ch2cp1_mo;
+                button_y = notes_y + 40;
                 button_width = 100;
-                button_height = ERROR_HISTORY_MAX;
+                button_height = 30;
                 group_x = 100;
                 group_y = 50;
                 group_width = 400;
@@ -3144,15 +3144,15 @@ namespace MonitorForSensorSupportSoftware
                 data_label_x = group_x + group_width + 100;
                 data_label_y = group_y + check_y;
                 data_label_width = 150;
-                data_label_height = ERROR_HISTORY_MAX;
+                data_label_height = 30;
                 rich_x = data_label_x - 50;
                 rich_y = group_y + check_y + check_pitch_y;
                 rich_width = 400;
                 rich_height = 200;
                 bar_width = rich_width;
-                bar_height = AlarmCount;
+                bar_height = 20;
                 bar_x = group_x;
-                bar_y = group_height + group_y + check_pitch_y + ERROR_HISTORY_MAX;
+                bar_y = group_height + group_y + check_pitch_y + 30;
 
                 // 
                 // LogTimeSelectGroupBox
@@ -3262,11 +3262,11 @@ namespace MonitorForSensorSupportSoftware
 
             //
             //エラー履歴設定グループ
-            ErrorHistoryReadMonitorButton.Text = TextLabelLanguage[no_ch1cp2h_th, set_language];
+            ErrorHistoryReadMonitorButton.Text = TextLabelLanguage[17, set_language];
             ErrorHistoryReadMonitorButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            ErrorHistoryReadSensor1Button.Text = TextLabelLanguage[no_ch1cp1l_th, set_language];
+            ErrorHistoryReadSensor1Button.Text = TextLabelLanguage[18, set_language];
             ErrorHistoryReadSensor1Button.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            ErrorHistoryReadSensor2Button.Text = TextLabelLanguage[no_ch1cp2l_th, set_language];
+            ErrorHistoryReadSensor2Button.Text = TextLabelLanguage[19, set_language];
             ErrorHistoryReadSensor2Button.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             ErrorHistoryInitMonitorButton.Text = TextLabelLanguage[14, set_language];
             ErrorHistoryInitMonitorButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
@@ -3274,17 +3274,17 @@ namespace MonitorForSensorSupportSoftware
             ErrorHistoryInitSensor1Button.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
             ErrorHistoryInitSensor2Button.Text = TextLabelLanguage[16, set_language];
             ErrorHistoryInitSensor2Button.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            AlarmClearMonitorButton.Text = TextLabelLanguage[AlarmCount, set_language];
+            AlarmClearMonitorButton.Text = TextLabelLanguage[20, set_language];
             AlarmClearMonitorButton.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            AlarmClearSensor1Button.Text = TextLabelLanguage[no_ch1cp2h_hy, set_language];
+            AlarmClearSensor1Button.Text = TextLabelLanguage[21, set_language];
             AlarmClearSensor1Button.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            AlarmClearSensor2Button.Text = TextLabelLanguage[MenuItemHeight, set_language];
+            AlarmClearSensor2Button.Text = TextLabelLanguage[22, set_language];
             AlarmClearSensor2Button.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
-            ErrorHistoryMonitorTextBox.Text = TextLabelLanguage[PictureBoxHeight, set_language];
+            ErrorHistoryMonitorTextBox.Text = TextLabelLanguage[23, set_language];
             ErrorHistoryMonitorTextBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 11, System.Drawing.FontStyle.Regular);
-            ErrorHistorySensor1TextBox.Text = TextLabelLanguage[StopLoggingPromptIndex, set_language];
+            ErrorHistorySensor1TextBox.Text = TextLabelLanguage[24, set_language];
             ErrorHistorySensor1TextBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 11, System.Drawing.FontStyle.Regular);
-            ErrorHistorySensor2TextBox.Text = TextLabelLanguage[StatusLabelHeight, set_language];
+            ErrorHistorySensor2TextBox.Text = TextLabelLanguage[25, set_language];
             ErrorHistorySensor2TextBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 11, System.Drawing.FontStyle.Regular);
             ErrorHistoryMonitorLabel.Text = TextLabelLanguage[55, set_language];
             ErrorHistoryMonitorLabel.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 11, System.Drawing.FontStyle.Regular);
@@ -3315,21 +3315,21 @@ namespace MonitorForSensorSupportSoftware
                 int history_text_width;
                 int history_text_height;
 
-                history_button_x = no_ch2cp2l_th;
+                history_button_x = 35;
                 history_button_pitch = 200;
                 history_read_y = 330;
                 history_init_y = history_read_y + 70;
                 history_clear_y = history_init_y + 70;
-                history_text_x = no_disp;
+                history_text_x = 10;
                 history_text_pitch = 200;
                 history_text_y = 70;
-                history_label_x = AlarmCount;
+                history_label_x = 20;
                 history_label_pitch = 200;
-                history_label_y = no_ch2cp1_mo;
+                history_label_y = 40;
                 history_button_width = 110;
                 history_button_height = 50;
                 instruction_x = 5;
-                instruction_y = no_disp;
+                instruction_y = 10;
                 history_text_width = 170;
                 history_text_height = 250;
 
@@ -3406,25 +3406,25 @@ namespace MonitorForSensorSupportSoftware
                 ErrorHistorySensor2TextBox.ScrollBars = ScrollBars.Vertical;
 
                 ErrorHistoryMonitorLabel.Name = "ErrorHistoryMonitorLabel";
-                ErrorHistoryMonitorLabel.Size = new System.Drawing.Size(tabControl2.Size.Width - no_disp, AlarmCount);
+                ErrorHistoryMonitorLabel.Size = new System.Drawing.Size(tabControl2.Size.Width - 10, 20);
                 ErrorHistoryMonitorLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 ErrorHistoryMonitorLabel.Location = new System.Drawing.Point(history_label_x, history_label_y);
                 ErrorHistoryMonitorLabel.AutoSize = true;
 
                 ErrorHistorySensor1Label.Name = "ErrorHistorySensor1Label";
-                ErrorHistorySensor1Label.Size = new System.Drawing.Size(tabControl2.Size.Width - no_disp, AlarmCount);
+                ErrorHistorySensor1Label.Size = new System.Drawing.Size(tabControl2.Size.Width - 10, 20);
                 ErrorHistorySensor1Label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 ErrorHistorySensor1Label.Location = new System.Drawing.Point(history_label_x + history_label_pitch, history_label_y);
                 ErrorHistorySensor1Label.AutoSize = true;
 
                 ErrorHistorySensor2Label.Name = "ErrorHistorySensor2Label";
-                ErrorHistorySensor2Label.Size = new System.Drawing.Size(tabControl2.Size.Width - no_disp, AlarmCount);
+                ErrorHistorySensor2Label.Size = new System.Drawing.Size(tabControl2.Size.Width - 10, 20);
                 ErrorHistorySensor2Label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 ErrorHistorySensor2Label.Location = new System.Drawing.Point(history_label_x + history_label_pitch + history_label_pitch, history_label_y);
                 ErrorHistorySensor2Label.AutoSize = true;
 
                 ErrorHistoryInstructionLabel.Name = "ErrorHistoryInstructionLabel";
-                ErrorHistoryInstructionLabel.Size = new System.Drawing.Size(tabControl2.Size.Width - no_disp, AlarmCount);
+                ErrorHistoryInstructionLabel.Size = new System.Drawing.Size(tabControl2.Size.Width - 10, 20);
                 ErrorHistoryInstructionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
                 ErrorHistoryInstructionLabel.Location = new System.Drawing.Point(instruction_x, instruction_y);
 

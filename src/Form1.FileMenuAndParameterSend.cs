@@ -132,7 +132,7 @@ namespace MonitorForSensorSupportSoftware
                                     this.Invoke(ParameterReceiveDataDelegatefunction, new Object[] { SerialTransmit.SelectTarget.TargetSensor2, Convert.ToInt32(fields2[0, i]), "OK," + fields2[1, i] });
                                 }
 
-                                MessageBox.Show(MessageSelectLanguage[no_disp, set_language],
+                                MessageBox.Show(MessageSelectLanguage[10, set_language],
                                                 MessageSelectLanguage[(int)MessageBoxFileMessage.VALUE_OPEN_0, set_language],
                                                 MessageBoxButtons.OK, MessageBoxIcon.None);
                             }
@@ -793,8 +793,8 @@ namespace MonitorForSensorSupportSoftware
                 serial_transmit.WriteCommandErase();
                 AllEnabedTimingDelegate td1 = new AllEnabedTimingDelegate(AllEnabedTiming);
                 this.Invoke(td1, new Object[] { CommonData.enaled_timing.timing_comset_false, false });
-                MessageBox.Show(MessageSelectLanguage[no_ch2cp2l_hy, set_language],
-                                MessageSelectLanguage[no_ch2cp2h_hy, set_language],
+                MessageBox.Show(MessageSelectLanguage[39, set_language],
+                                MessageSelectLanguage[37, set_language],
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 AllEnabedTimingDelegate td2 = new AllEnabedTimingDelegate(AllEnabedTiming);
                 this.Invoke(td2, new Object[] { CommonData.enaled_timing.timing_comset_true, true });
@@ -893,8 +893,8 @@ namespace MonitorForSensorSupportSoftware
                 serial_transmit.WriteCommandErase();
                 AllEnabedTimingDelegate td1 = new AllEnabedTimingDelegate(AllEnabedTiming);
                 this.Invoke(td1, new Object[] { CommonData.enaled_timing.timing_comset_false, false });
-                MessageBox.Show(MessageSelectLanguage[no_ch2cp2l_hy, set_language],
-                                MessageSelectLanguage[no_ch2cp2h_hy, set_language],
+                MessageBox.Show(MessageSelectLanguage[39, set_language],
+                                MessageSelectLanguage[37, set_language],
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                 AllEnabedTimingDelegate td2 = new AllEnabedTimingDelegate(AllEnabedTiming);
                 this.Invoke(td2, new Object[] { CommonData.enaled_timing.timing_comset_true, true });

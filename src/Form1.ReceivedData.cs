@@ -850,10 +850,10 @@ namespace MonitorForSensorSupportSoftware
                     {
                         data_moji = data;
                         // The last field is not cut from data, so without this line the loop would
-                        // read the same value again on every pass. Setting i to no_disp means the
-                        // i++ below takes it past no_disp, and the loop ends right after this
+                        // read the same value again on every pass. Setting i to 10 means the
+                        // i++ below takes it past 10, and the loop ends right after this
                         // entry is added.
-                        i= no_disp;
+                        i= 10;
                     }
                     /*-データ無し-----------*/
                     else
@@ -880,11 +880,10 @@ namespace MonitorForSensorSupportSoftware
                             break;
                     }
                     i++;
-                    // At most no_disp + 1 entries are shown. i is counted up after each entry and
-                    // the loop stops once it exceeds no_disp. With no_disp = 3, the entries at i =
-                    // 0, 1, 2 and 3 are added, i becomes 4, and a fifth code is never read even
-                    // when the reply holds one.
-                    if (i > no_disp) break;
+                    // At most 11 entries are shown. i is counted up after each entry and the loop
+                    // stops once it exceeds 10. The entries at i = 0 to 10 are added, i becomes 11,
+                    // and a twelfth code is never read even when the reply holds one.
+                    if (i > 10) break;
                 }
             }
         }

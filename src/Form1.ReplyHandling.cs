@@ -154,7 +154,7 @@ namespace MonitorForSensorSupportSoftware
                             // and unlocked after it closes, and user_working stays true
                             // throughout. The other completion and error boxes in this method
                             // follow the same order.
-                            System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.no_ch2cp1h_hy, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[36, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                             this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_true, true);
                             bar_timer.Stop();
                             // プログレスバー非表示
@@ -264,15 +264,15 @@ namespace MonitorForSensorSupportSoftware
                             // set; with neither set, the third message index is used.
                             if (init_prm_start)
                             {
-                                NO = Form1.no_ch2cp2h_th;
+                                NO = 33;
                             }
                             else if (write_prm_start)
                             {
-                                NO = Form1.no_ch2cp1h_th;
+                                NO = 32;
                             }
                             else
                             {
-                                NO = Form1.no_ch2cp1l_th;
+                                NO = 34;
                             }
 
                             this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_false, false);
@@ -409,7 +409,7 @@ namespace MonitorForSensorSupportSoftware
                     if (receive_data.Contains(OKMessage))
                     {
                         //エラーデータ取得完了
-                        System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.no_ch2cp1l_th, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                        System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[34, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     }
                     if (receive_data.Contains(ERMessage))
                     {
@@ -467,7 +467,7 @@ namespace MonitorForSensorSupportSoftware
                             this.Invoke(transmit_progress_data, false);
                             this.user_working = true;
                             this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_false, false);
-                            System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.no_ch2cp2h_th, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[33, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                             this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_true, true);
                             bar_timer.Stop();
                             // プログレスバー非表示
@@ -516,7 +516,7 @@ namespace MonitorForSensorSupportSoftware
                             this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_false, false);
                             // Zero calibration uses the same completion message index as error
                             // initialization.
-                            System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.no_ch2cp2h_th, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                            System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[33, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                             this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_true, true);
                             bar_timer.Stop();
                             // プログレスバー非表示
@@ -546,7 +546,7 @@ namespace MonitorForSensorSupportSoftware
                         // type_select_data is read only after GetTypeSelectData has run.
                         this.Invoke(type_display_text, type_select_data);
                         // 送信完了メッセージ
-                        System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.MenuItemHeight, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                        System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[22, set_language], MessageSelectLanguage[31, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         this.Invoke(all_enable, CommonData.enaled_timing.timing_port_open, true);
                         this.Invoke(all_enable, CommonData.enaled_timing.timing_comset_true, true);
                         this.user_working = false;
@@ -674,9 +674,9 @@ namespace MonitorForSensorSupportSoftware
         {
             // バージョンメッセージ
             System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[16, set_language] + monitor_ver_data + LineSeparator +
-                                                MessageSelectLanguage[Form1.no_ch1cp2h_th, set_language] + sensor1_ver_data + LineSeparator +
-                                                MessageSelectLanguage[Form1.no_ch1cp1l_th, set_language] + data + LineSeparator +
-                                                MessageSelectLanguage[Form1.no_ch1cp2l_th, set_language] + appVersion, MessageSelectLanguage[15, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                                                MessageSelectLanguage[17, set_language] + sensor1_ver_data + LineSeparator +
+                                                MessageSelectLanguage[18, set_language] + data + LineSeparator +
+                                                MessageSelectLanguage[19, set_language] + appVersion, MessageSelectLanguage[15, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
 
         /// <summary>
@@ -692,22 +692,22 @@ namespace MonitorForSensorSupportSoftware
             {
                 case S_DATA_ERROR_NO:
                 case DATA_ERROR_NO:
-                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.no_ch2cp1l_hy, set_language], MessageSelectLanguage[Form1.no_ch2cp2h_hy, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[38, set_language], MessageSelectLanguage[37, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     break;
                 case S_ZERO_CALIBRATION_NO:
-                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[44, set_language], MessageSelectLanguage[Form1.no_ch2cp2h_hy, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[44, set_language], MessageSelectLanguage[37, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     break;
 
                 case NOT_SENSOR_NO:
-                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[42, set_language], MessageSelectLanguage[Form1.no_ch2cp2h_hy, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[42, set_language], MessageSelectLanguage[37, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     break;
 
                 case MONITER_SETTING_NO:
-                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[43, set_language], MessageSelectLanguage[Form1.no_ch2cp2h_hy, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[43, set_language], MessageSelectLanguage[37, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     break;
 
                 default:
-                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[Form1.no_ch2cp2_mo, set_language], MessageSelectLanguage[Form1.no_ch2cp2h_hy, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(MessageSelectLanguage[41, set_language], MessageSelectLanguage[37, set_language], System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     break;
 
             }
