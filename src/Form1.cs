@@ -52,17 +52,12 @@ namespace MonitorForSensorSupportSoftware
 		public const int no_ch1cp2h_th = 17;			// ch1 CP2 High Threshold
 		public const int no_ch1cp1l_th = 18;			// ch1 CP1 Low Threshold
 		public const int no_ch1cp2l_th = 19;			// ch1 CP2 Low Threshold
-		/// <summary>
-		/// AlarmCount, MenuItemHeight, PictureBoxHeight and StatusLabelHeight take the values 20,
-		/// 22, 23 and 25. These fill the gaps between the no_ch1 numbers, so the ch1 block covers
-		/// every number from 16 to 25.
-		/// </summary>
-		public const int AlarmCount = 20;				// ch1 CP1 High Hysteresis
+		public const int no_ch1cp1h_hy = 20;			// ch1 CP1 High Hysteresis
 		public const int no_ch1cp2h_hy = 21;			// ch1 CP2 High Hysteresis
-		public const int MenuItemHeight = 22;			// ch1 CP1 Low Hysteresis
-		public const int PictureBoxHeight = 23;			// ch1 CP2 Low Hysteresis
+		public const int no_ch1cp1l_hy = 22;			// ch1 CP1 Low Hysteresis
+		public const int no_ch1cp2l_hy = 23;			// ch1 CP2 Low Hysteresis
 		public const int no_ch1cp1_mo = 24;				// ch1 CP1 Measurement mode
-		public const int StatusLabelHeight = 25;		// ch1 CP2 Measurement mode
+		public const int no_ch1cp2_mo = 25;				// ch1 CP2 Measurement mode
 
 		/// <summary>
 		/// Every value here is 16 above its ch1 counterpart. Numbers 26 to 31 are not used by

@@ -46,12 +46,12 @@ namespace MonitorForSensorSupportSoftware
             parameter_no_ch1_cp2_upper_limit = Form1.no_ch1cp2h_th,
             parameter_no_ch1_cp1_lower_limit = Form1.no_ch1cp1l_th,
             parameter_no_ch1_cp2_lower_limit = Form1.no_ch1cp2l_th,
-            parameter_no_ch1_cp1_upper_hys = Form1.AlarmCount,
+            parameter_no_ch1_cp1_upper_hys = Form1.no_ch1cp1h_hy,
             parameter_no_ch1_cp2_upper_hys = Form1.no_ch1cp2h_hy,
-            parameter_no_ch1_cp1_lower_hys = Form1.MenuItemHeight,
-            parameter_no_ch1_cp2_lower_hys = Form1.PictureBoxHeight,
+            parameter_no_ch1_cp1_lower_hys = Form1.no_ch1cp1l_hy,
+            parameter_no_ch1_cp2_lower_hys = Form1.no_ch1cp2l_hy,
             parameter_no_ch1_judge_condition = Form1.no_ch1cp1_mo,
-            parameter_no_ch1_cp2_judge_condition = Form1.StatusLabelHeight,
+            parameter_no_ch1_cp2_judge_condition = Form1.no_ch1cp2_mo,
             parameter_no_ch2_cp1_upper_limit = Form1.no_ch2cp1h_th,
             parameter_no_ch2_cp2_upper_limit = Form1.no_ch2cp2h_th,
             parameter_no_ch2_cp1_lower_limit = Form1.no_ch2cp1l_th,
@@ -140,12 +140,12 @@ namespace MonitorForSensorSupportSoftware
                 monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp2h_th + offset, 1000, -20000, 20000);
                 monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp1l_th + offset, -1000, -20000, 20000);
                 monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp2l_th + offset, -1000, -20000, 20000);
-                monitor_cp_information[i++] = JudgeRow(Form1.AlarmCount + offset, 100, 0, 20000);
+                monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp1h_hy + offset, 100, 0, 20000);
                 monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp2h_hy + offset, 100, 0, 20000);
-                monitor_cp_information[i++] = JudgeRow(Form1.MenuItemHeight + offset, 100, 0, 20000);
-                monitor_cp_information[i++] = JudgeRow(Form1.PictureBoxHeight + offset, 100, 0, 20000);
+                monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp1l_hy + offset, 100, 0, 20000);
+                monitor_cp_information[i++] = JudgeRow(Form1.no_ch1cp2l_hy + offset, 100, 0, 20000);
                 monitor_cp_information[i++] = ModeRow(Form1.no_ch1cp1_mo + offset, Form1.hi_mode);
-                monitor_cp_information[i++] = ModeRow(Form1.StatusLabelHeight + offset, Form1.low_mode);
+                monitor_cp_information[i++] = ModeRow(Form1.no_ch1cp2_mo + offset, Form1.low_mode);
             }
 
             // モニタパラメータ
