@@ -127,7 +127,7 @@ namespace MonitorForSensorSupportSoftware
             int ii;
             int point_x;
             int point_y;
-            int noise_number;
+            int size_no;
             int number_of_parameter;
 
             set_language = common_data.GetLanguage();
@@ -2659,41 +2659,41 @@ namespace MonitorForSensorSupportSoftware
             int rows_per_column;
             int column_pitch;
 
-            for (noise_number = 0; noise_number < 3; noise_number++)
+            for (size_no = 0; size_no < 3; size_no++)
             {
                 i = 1;
                 point_x = 0;
 
                 for (ii = 0; ii < 16; ii++)
                 {
-                    ChargingVoltage_Name1[noise_number, ii].Text = ChargingVoltageName1;
-                    ChargingVoltage_Name2[noise_number, ii].Text = ChargingVoltageName2;
-                    ChargingVoltage_GroupBox[noise_number, ii].Text = ChargingVoltageCh + System.Convert.ToString(ii);
-                    ChargingVoltage_Data1[noise_number, ii].Text = still_sensor;
-                    ChargingVoltage_Data1[noise_number, ii].BackColor = System.Drawing.Color.Salmon;
-                    ChargingVoltage_Data2[noise_number, ii].Text = still_sensor;
-                    ChargingVoltage_Data2[noise_number, ii].BackColor = System.Drawing.Color.Salmon;
-                    ChargingVoltage_Unit1[noise_number, ii].Text = ChargingVoltageUnit;
-                    ChargingVoltage_Unit2[noise_number, ii].Text = ChargingVoltageUnit;
+                    ChargingVoltage_Name1[size_no, ii].Text = ChargingVoltageName1;
+                    ChargingVoltage_Name2[size_no, ii].Text = ChargingVoltageName2;
+                    ChargingVoltage_GroupBox[size_no, ii].Text = ChargingVoltageCh + System.Convert.ToString(ii);
+                    ChargingVoltage_Data1[size_no, ii].Text = still_sensor;
+                    ChargingVoltage_Data1[size_no, ii].BackColor = System.Drawing.Color.Salmon;
+                    ChargingVoltage_Data2[size_no, ii].Text = still_sensor;
+                    ChargingVoltage_Data2[size_no, ii].BackColor = System.Drawing.Color.Salmon;
+                    ChargingVoltage_Unit1[size_no, ii].Text = ChargingVoltageUnit;
+                    ChargingVoltage_Unit2[size_no, ii].Text = ChargingVoltageUnit;
 
-                    ChargingVoltage_Connection[noise_number, ii].Text = "DIS";
+                    ChargingVoltage_Connection[size_no, ii].Text = "DIS";
 
-                    if (noise_number == 0)
+                    if (size_no == 0)
                     {
-                        ChargingVoltage_Cp1h[noise_number, ii].Text = "CH1.CP1";
-                        ChargingVoltage_Cp1l[noise_number, ii].Text = "CH1.CP2";
-                        ChargingVoltage_Cp2h[noise_number, ii].Text = "CH2.CP1";
-                        ChargingVoltage_Cp2l[noise_number, ii].Text = "CH2.CP2";
+                        ChargingVoltage_Cp1h[size_no, ii].Text = "CH1.CP1";
+                        ChargingVoltage_Cp1l[size_no, ii].Text = "CH1.CP2";
+                        ChargingVoltage_Cp2h[size_no, ii].Text = "CH2.CP1";
+                        ChargingVoltage_Cp2l[size_no, ii].Text = "CH2.CP2";
                     }
                     else
                     {
-                        ChargingVoltage_Cp1h[noise_number, ii].Text = "CP1";
-                        ChargingVoltage_Cp1l[noise_number, ii].Text = "CP2";
-                        ChargingVoltage_Cp2h[noise_number, ii].Text = "CP1";
-                        ChargingVoltage_Cp2l[noise_number, ii].Text = "CP2";
+                        ChargingVoltage_Cp1h[size_no, ii].Text = "CP1";
+                        ChargingVoltage_Cp1l[size_no, ii].Text = "CP2";
+                        ChargingVoltage_Cp2h[size_no, ii].Text = "CP1";
+                        ChargingVoltage_Cp2l[size_no, ii].Text = "CP2";
                     }
 
-                    if (noise_number == 0)
+                    if (size_no == 0)
                     {
                         name_font_size = 10;
                         groupbox_font_size = 10;
@@ -2702,7 +2702,7 @@ namespace MonitorForSensorSupportSoftware
                         connection_font_size = 8;
                         cp_font_size = 7;
                     }
-                    else if (noise_number == 1)
+                    else if (size_no == 1)
                     {
                         name_font_size = 10;
                         groupbox_font_size = 10;
@@ -2721,20 +2721,20 @@ namespace MonitorForSensorSupportSoftware
                         cp_font_size = 7;
                     }
 
-                    ChargingVoltage_Name1[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], name_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Name2[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], name_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_GroupBox[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], groupbox_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Data1[noise_number, ii].Font = new System.Drawing.Font(numeric_data_font, data_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Data2[noise_number, ii].Font = new System.Drawing.Font(numeric_data_font, data_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Unit1[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], unit_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Unit2[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], unit_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Connection[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], connection_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Cp1h[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Cp1l[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Cp2h[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
-                    ChargingVoltage_Cp2l[noise_number, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Name1[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], name_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Name2[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], name_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_GroupBox[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], groupbox_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Data1[size_no, ii].Font = new System.Drawing.Font(numeric_data_font, data_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Data2[size_no, ii].Font = new System.Drawing.Font(numeric_data_font, data_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Unit1[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], unit_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Unit2[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], unit_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Connection[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], connection_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Cp1h[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Cp1l[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Cp2h[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
+                    ChargingVoltage_Cp2l[size_no, ii].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], cp_font_size, System.Drawing.FontStyle.Bold);
 
-                    if (noise_number == 0)
+                    if (size_no == 0)
                     {
                         name_width = 50;
                         name_height = 15;
@@ -2779,7 +2779,7 @@ namespace MonitorForSensorSupportSoftware
                         rows_per_column = 5;
                         column_pitch = 410;
                     }
-                    else if (noise_number == 1)
+                    else if (size_no == 1)
                     {
                         name_width = 50;
                         name_height = 15;
@@ -2872,109 +2872,109 @@ namespace MonitorForSensorSupportSoftware
 
                     if (first_display == true)
                     {
-                        ChargingVoltage_Name1[noise_number, ii].Name = "ChargingVoltage_Name1_" + noise_number + "_" + ii;
-                        ChargingVoltage_Name1[noise_number, ii].Size = new System.Drawing.Size(name_width, name_height);
-                        ChargingVoltage_Name2[noise_number, ii].Name = "ChargingVoltage_Name2_" + noise_number + "_" + ii;
-                        ChargingVoltage_Name2[noise_number, ii].Size = new System.Drawing.Size(name_width, name_height);
+                        ChargingVoltage_Name1[size_no, ii].Name = "ChargingVoltage_Name1_" + size_no + "_" + ii;
+                        ChargingVoltage_Name1[size_no, ii].Size = new System.Drawing.Size(name_width, name_height);
+                        ChargingVoltage_Name2[size_no, ii].Name = "ChargingVoltage_Name2_" + size_no + "_" + ii;
+                        ChargingVoltage_Name2[size_no, ii].Size = new System.Drawing.Size(name_width, name_height);
 
-                        ChargingVoltage_GroupBox[noise_number, ii].Name = "ChargingVoltage_GroupBox" + noise_number + "_" + ii;
-                        ChargingVoltage_GroupBox[noise_number, ii].Size = new System.Drawing.Size(groupbox_width, groupbox_height);
-                        ChargingVoltage_GroupBox[noise_number, ii].Visible = false;
-                        ChargingVoltage_Data1[noise_number, ii].Name = "ChargingVoltage_Data1_" + ii;
-                        ChargingVoltage_Data1[noise_number, ii].Size = new System.Drawing.Size(data_width, data_height);
-                        ChargingVoltage_Data1[noise_number, ii].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-                        ChargingVoltage_Data1[noise_number, ii].TabIndex = ii;
+                        ChargingVoltage_GroupBox[size_no, ii].Name = "ChargingVoltage_GroupBox" + size_no + "_" + ii;
+                        ChargingVoltage_GroupBox[size_no, ii].Size = new System.Drawing.Size(groupbox_width, groupbox_height);
+                        ChargingVoltage_GroupBox[size_no, ii].Visible = false;
+                        ChargingVoltage_Data1[size_no, ii].Name = "ChargingVoltage_Data1_" + ii;
+                        ChargingVoltage_Data1[size_no, ii].Size = new System.Drawing.Size(data_width, data_height);
+                        ChargingVoltage_Data1[size_no, ii].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+                        ChargingVoltage_Data1[size_no, ii].TabIndex = ii;
 
-                        ChargingVoltage_Data2[noise_number, ii].Name = "ChargingVoltage_Data2_" + noise_number + "_" + ii;
-                        ChargingVoltage_Data2[noise_number, ii].Size = new System.Drawing.Size(data_width, data_height);
-                        ChargingVoltage_Data2[noise_number, ii].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-                        ChargingVoltage_Data2[noise_number, ii].TabIndex = ii;
+                        ChargingVoltage_Data2[size_no, ii].Name = "ChargingVoltage_Data2_" + size_no + "_" + ii;
+                        ChargingVoltage_Data2[size_no, ii].Size = new System.Drawing.Size(data_width, data_height);
+                        ChargingVoltage_Data2[size_no, ii].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+                        ChargingVoltage_Data2[size_no, ii].TabIndex = ii;
 
 
-                        ChargingVoltage_Unit1[noise_number, ii].Name = "ChargingVoltage_Unit1_" + noise_number + "_" + ii;
-                        ChargingVoltage_Unit1[noise_number, ii].Size = new System.Drawing.Size(unit_width, unit_height);
-                        ChargingVoltage_Unit2[noise_number, ii].Name = "ChargingVoltage_Unit2_" + noise_number + "_" + ii;
-                        ChargingVoltage_Unit2[noise_number, ii].Size = new System.Drawing.Size(unit_width, unit_height);
+                        ChargingVoltage_Unit1[size_no, ii].Name = "ChargingVoltage_Unit1_" + size_no + "_" + ii;
+                        ChargingVoltage_Unit1[size_no, ii].Size = new System.Drawing.Size(unit_width, unit_height);
+                        ChargingVoltage_Unit2[size_no, ii].Name = "ChargingVoltage_Unit2_" + size_no + "_" + ii;
+                        ChargingVoltage_Unit2[size_no, ii].Size = new System.Drawing.Size(unit_width, unit_height);
 
-                        ChargingVoltage_Connection[noise_number, ii].Name = "ChargingVoltage_Connection_" + noise_number + "_" + ii;
-                        ChargingVoltage_Connection[noise_number, ii].Size = new System.Drawing.Size(connection_width, connection_height);
-                        ChargingVoltage_Connection[noise_number, ii].Checked = false;
+                        ChargingVoltage_Connection[size_no, ii].Name = "ChargingVoltage_Connection_" + size_no + "_" + ii;
+                        ChargingVoltage_Connection[size_no, ii].Size = new System.Drawing.Size(connection_width, connection_height);
+                        ChargingVoltage_Connection[size_no, ii].Checked = false;
                         isget_charging_voltage[ii] = false;
 
-                        ChargingVoltage_Cp1h[noise_number, ii].Name = "ChargingVoltage_Cp1h_" + noise_number + "_" + ii;
-                        ChargingVoltage_Cp1h[noise_number, ii].Size = new System.Drawing.Size(cp_width, cp_height);
-                        ChargingVoltage_Cp1l[noise_number, ii].Name = "ChargingVoltage_Cp1l_" + noise_number + "_" + ii;
-                        ChargingVoltage_Cp1l[noise_number, ii].Size = new System.Drawing.Size(cp_width, cp_height);
+                        ChargingVoltage_Cp1h[size_no, ii].Name = "ChargingVoltage_Cp1h_" + size_no + "_" + ii;
+                        ChargingVoltage_Cp1h[size_no, ii].Size = new System.Drawing.Size(cp_width, cp_height);
+                        ChargingVoltage_Cp1l[size_no, ii].Name = "ChargingVoltage_Cp1l_" + size_no + "_" + ii;
+                        ChargingVoltage_Cp1l[size_no, ii].Size = new System.Drawing.Size(cp_width, cp_height);
 
-                        ChargingVoltage_Cp2h[noise_number, ii].Name = "ChargingVoltage_Cp2h_" + noise_number + "_" + ii;
-                        ChargingVoltage_Cp2h[noise_number, ii].Size = new System.Drawing.Size(cp_width, cp_height);
-                        ChargingVoltage_Cp2l[noise_number, ii].Name = "ChargingVoltage_Cp2l_" + noise_number + "_" + ii;
-                        ChargingVoltage_Cp2l[noise_number, ii].Size = new System.Drawing.Size(cp_width, cp_height);
+                        ChargingVoltage_Cp2h[size_no, ii].Name = "ChargingVoltage_Cp2h_" + size_no + "_" + ii;
+                        ChargingVoltage_Cp2h[size_no, ii].Size = new System.Drawing.Size(cp_width, cp_height);
+                        ChargingVoltage_Cp2l[size_no, ii].Name = "ChargingVoltage_Cp2l_" + size_no + "_" + ii;
+                        ChargingVoltage_Cp2l[size_no, ii].Size = new System.Drawing.Size(cp_width, cp_height);
 
-                        if (noise_number == 0)
+                        if (size_no == 0)
                         {
-                            ChargingVoltage_Circle1[noise_number, ii].Image = A;
-                            ChargingVoltage_Circle2[noise_number, ii].Image = B;
-                            ChargingVoltage_Circle3[noise_number, ii].Image = C;
-                            ChargingVoltage_Circle4[noise_number, ii].Image = D;
+                            ChargingVoltage_Circle1[size_no, ii].Image = A;
+                            ChargingVoltage_Circle2[size_no, ii].Image = B;
+                            ChargingVoltage_Circle3[size_no, ii].Image = C;
+                            ChargingVoltage_Circle4[size_no, ii].Image = D;
                         }
-                        else if (noise_number == 1)
+                        else if (size_no == 1)
                         {
-                            ChargingVoltage_Circle1[noise_number, ii].Image = E;
-                            ChargingVoltage_Circle2[noise_number, ii].Image = F;
-                            ChargingVoltage_Circle3[noise_number, ii].Image = G;
-                            ChargingVoltage_Circle4[noise_number, ii].Image = H;
+                            ChargingVoltage_Circle1[size_no, ii].Image = E;
+                            ChargingVoltage_Circle2[size_no, ii].Image = F;
+                            ChargingVoltage_Circle3[size_no, ii].Image = G;
+                            ChargingVoltage_Circle4[size_no, ii].Image = H;
                         }
                         else
                         {
-                            ChargingVoltage_Circle1[noise_number, ii].Image = I;
-                            ChargingVoltage_Circle2[noise_number, ii].Image = J;
-                            ChargingVoltage_Circle3[noise_number, ii].Image = K;
-                            ChargingVoltage_Circle4[noise_number, ii].Image = L;
-                            ChargingVoltage_GroupBox[noise_number, ii].Visible = true;
+                            ChargingVoltage_Circle1[size_no, ii].Image = I;
+                            ChargingVoltage_Circle2[size_no, ii].Image = J;
+                            ChargingVoltage_Circle3[size_no, ii].Image = K;
+                            ChargingVoltage_Circle4[size_no, ii].Image = L;
+                            ChargingVoltage_GroupBox[size_no, ii].Visible = true;
                         }
 
-                        ChargingVoltage_Circle1[noise_number, ii].Size = new System.Drawing.Size(circle_size, circle_size);
-                        ChargingVoltage_Circle2[noise_number, ii].Size = new System.Drawing.Size(circle_size, circle_size);
-                        ChargingVoltage_Circle3[noise_number, ii].Size = new System.Drawing.Size(circle_size, circle_size);
-                        ChargingVoltage_Circle4[noise_number, ii].Size = new System.Drawing.Size(circle_size, circle_size);
+                        ChargingVoltage_Circle1[size_no, ii].Size = new System.Drawing.Size(circle_size, circle_size);
+                        ChargingVoltage_Circle2[size_no, ii].Size = new System.Drawing.Size(circle_size, circle_size);
+                        ChargingVoltage_Circle3[size_no, ii].Size = new System.Drawing.Size(circle_size, circle_size);
+                        ChargingVoltage_Circle4[size_no, ii].Size = new System.Drawing.Size(circle_size, circle_size);
 
-                        ChargingVoltage_GroupBox[noise_number, ii].Location = new System.Drawing.Point(groupbox_x + point_x, groupbox_y + i * groupbox_pitch);
-                        ChargingVoltage_Name1[noise_number, ii].Location = new System.Drawing.Point(name_x, name_y);
-                        ChargingVoltage_Name2[noise_number, ii].Location = new System.Drawing.Point(name_x + name2_dx, name_y + name2_dy);
-                        ChargingVoltage_Data1[noise_number, ii].Location = new System.Drawing.Point(data_x, data_y);
-                        ChargingVoltage_Data2[noise_number, ii].Location = new System.Drawing.Point(data_x + data2_dx, data_y + data2_dy);
-                        ChargingVoltage_Unit1[noise_number, ii].Location = new System.Drawing.Point(unit_x, unit_y);
-                        ChargingVoltage_Unit2[noise_number, ii].Location = new System.Drawing.Point(unit_x + unit2_dx, unit_y + unit2_dy);
-                        ChargingVoltage_GroupBox[noise_number, ii].BackColor = System.Drawing.Color.White;
-                        ChargingVoltage_Circle1[noise_number, ii].Location = new System.Drawing.Point(circle1_x, circle_y);
-                        ChargingVoltage_Circle2[noise_number, ii].Location = new System.Drawing.Point(circle1_x + circle_dx, circle_y);
-                        ChargingVoltage_Circle3[noise_number, ii].Location = new System.Drawing.Point(circle3_x, circle_y + circle3_dy);
-                        ChargingVoltage_Circle4[noise_number, ii].Location = new System.Drawing.Point(circle3_x + circle_dx, circle_y + circle3_dy);
-                        ChargingVoltage_Connection[noise_number, ii].Location = new System.Drawing.Point(connection_x, connection_y);
-                        ChargingVoltage_Cp1h[noise_number, ii].Location = new System.Drawing.Point(cp1_x, cp_y);
-                        ChargingVoltage_Cp1l[noise_number, ii].Location = new System.Drawing.Point(cp1_x + cp_dx, cp_y);
-                        ChargingVoltage_Cp2h[noise_number, ii].Location = new System.Drawing.Point(cp2_x, cp_y + cp2_dy);
-                        ChargingVoltage_Cp2l[noise_number, ii].Location = new System.Drawing.Point(cp2_x + cp_dx, cp_y + cp2_dy);
+                        ChargingVoltage_GroupBox[size_no, ii].Location = new System.Drawing.Point(groupbox_x + point_x, groupbox_y + i * groupbox_pitch);
+                        ChargingVoltage_Name1[size_no, ii].Location = new System.Drawing.Point(name_x, name_y);
+                        ChargingVoltage_Name2[size_no, ii].Location = new System.Drawing.Point(name_x + name2_dx, name_y + name2_dy);
+                        ChargingVoltage_Data1[size_no, ii].Location = new System.Drawing.Point(data_x, data_y);
+                        ChargingVoltage_Data2[size_no, ii].Location = new System.Drawing.Point(data_x + data2_dx, data_y + data2_dy);
+                        ChargingVoltage_Unit1[size_no, ii].Location = new System.Drawing.Point(unit_x, unit_y);
+                        ChargingVoltage_Unit2[size_no, ii].Location = new System.Drawing.Point(unit_x + unit2_dx, unit_y + unit2_dy);
+                        ChargingVoltage_GroupBox[size_no, ii].BackColor = System.Drawing.Color.White;
+                        ChargingVoltage_Circle1[size_no, ii].Location = new System.Drawing.Point(circle1_x, circle_y);
+                        ChargingVoltage_Circle2[size_no, ii].Location = new System.Drawing.Point(circle1_x + circle_dx, circle_y);
+                        ChargingVoltage_Circle3[size_no, ii].Location = new System.Drawing.Point(circle3_x, circle_y + circle3_dy);
+                        ChargingVoltage_Circle4[size_no, ii].Location = new System.Drawing.Point(circle3_x + circle_dx, circle_y + circle3_dy);
+                        ChargingVoltage_Connection[size_no, ii].Location = new System.Drawing.Point(connection_x, connection_y);
+                        ChargingVoltage_Cp1h[size_no, ii].Location = new System.Drawing.Point(cp1_x, cp_y);
+                        ChargingVoltage_Cp1l[size_no, ii].Location = new System.Drawing.Point(cp1_x + cp_dx, cp_y);
+                        ChargingVoltage_Cp2h[size_no, ii].Location = new System.Drawing.Point(cp2_x, cp_y + cp2_dy);
+                        ChargingVoltage_Cp2l[size_no, ii].Location = new System.Drawing.Point(cp2_x + cp_dx, cp_y + cp2_dy);
 
-                        tabPage[0].Controls.Add(ChargingVoltage_GroupBox[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Name1[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Name2[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Data1[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Data2[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Unit1[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Unit2[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Circle1[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Circle2[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Circle3[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Circle4[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Connection[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Cp1h[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Cp1l[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Cp2h[noise_number, ii]);
-                        ChargingVoltage_GroupBox[noise_number, ii].Controls.Add(ChargingVoltage_Cp2l[noise_number, ii]);
+                        tabPage[0].Controls.Add(ChargingVoltage_GroupBox[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Name1[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Name2[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Data1[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Data2[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Unit1[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Unit2[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Circle1[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Circle2[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Circle3[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Circle4[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Connection[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Cp1h[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Cp1l[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Cp2h[size_no, ii]);
+                        ChargingVoltage_GroupBox[size_no, ii].Controls.Add(ChargingVoltage_Cp2l[size_no, ii]);
 
-                        ChargingVoltage_Connection[noise_number, ii].CheckedChanged += new System.EventHandler(this.ChargingVoltage_Connection_CheckedChanged);
+                        ChargingVoltage_Connection[size_no, ii].CheckedChanged += new System.EventHandler(this.ChargingVoltage_Connection_CheckedChanged);
 
                         i++;
                         if (i == rows_per_column)
