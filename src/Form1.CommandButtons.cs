@@ -594,7 +594,7 @@ namespace MonitorForSensorSupportSoftware
                     // Item 0 of the combo box is the blank entry added below, so port n is
                     // compared with item n + 1. When the box holds fewer items than there are
                     // ports, or more, the index throws and the catch counts that as a change.
-                    if (port_names[index].ToString() != ComSetComboBox.Items[index + 1].ToString())
+                    if (port_names[index] != ComSetComboBox.Items[index + 1].ToString())
                     {
                         is_changed = true;
                         break;
@@ -636,7 +636,7 @@ namespace MonitorForSensorSupportSoftware
                         // item_index points at the entry added last, so a name equal to the one
                         // just added is skipped. In sorted order this drops repeated port names:
                         // COM3, COM3 yields one COM3.
-                        if (ComSetComboBox.Items[item_index].ToString() != port_names[index].ToString())
+                        if (ComSetComboBox.Items[item_index].ToString() != port_names[index])
                         {
                             ComSetComboBox.Items.Add(port_names[index]);
                             item_index++;

@@ -41,7 +41,7 @@ namespace MonitorForSensorSupportSoftware
             AllEnabedTimingDelegate all_enable = new AllEnabedTimingDelegate(AllEnabedTiming);
             MonitorTimerOnOffDelegate timer_onoff = new MonitorTimerOnOffDelegate(MonitorTimerOnOff);
             TransmitResultDelegate transmit_result = new TransmitResultDelegate(TransmitResult);
-            SerialSendTimerStartDelegate serial_fileout = new SerialSendTimerStartDelegate(SerialSendTimerStart);
+            SerialSendTimerStartDelegate serial_send_timer_start = new SerialSendTimerStartDelegate(SerialSendTimerStart);
             TypeSelectDataComboBoxDelegate select_data_combo = new TypeSelectDataComboBoxDelegate(GetTypeSelectData);
 
             // タイムアウトタイマー停止
@@ -563,7 +563,7 @@ namespace MonitorForSensorSupportSoftware
                     // collection on.
                     LogDataStock(transmit_ch, receive_data);
                     now_try_count = 0; //成功したので試行回数を初期化
-                    this.Invoke(serial_fileout);
+                    this.Invoke(serial_send_timer_start);
                     transmit_write_data = SerialTransmit.CommandData.Non;
                     break;
             }

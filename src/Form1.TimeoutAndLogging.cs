@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace MonitorForSensorSupportSoftware {
     public partial class Form1 : Form {
         private void timeout_timer_Tick(object sender, EventArgs e) {
-            PortCheckTimerStartDelegate CheckExclRun = new PortCheckTimerStartDelegate(PortCheckTimerStart);
+            PortCheckTimerStartDelegate PortCheckTimerStart_Invoke = new PortCheckTimerStartDelegate(PortCheckTimerStart);
             status_comDelegate status_com = new status_comDelegate(status_comChenge);
             status_portDelegate status_port = new status_portDelegate(status_portChenge);
             TabEnableChangeDelegate TabEnableChange_ = new TabEnableChangeDelegate(TabEnableChange);
@@ -101,7 +101,7 @@ namespace MonitorForSensorSupportSoftware {
                                         // Invoke.
                                         if (is_loging) {
                                             is_loging = false;
-                                            this.Invoke(CheckExclRun);
+                                            this.Invoke(PortCheckTimerStart_Invoke);
                                             LoggingLabel.Visible = false;
                                             LoggingBar.Visible = false;
                                         }
@@ -173,7 +173,7 @@ namespace MonitorForSensorSupportSoftware {
                                 MessageBox.Show(MessageSelectLanguage[14, set_language], MessageSelectLanguage[11, set_language], MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 if (is_loging) {
                                     is_loging = false;
-                                    this.Invoke(CheckExclRun);
+                                    this.Invoke(PortCheckTimerStart_Invoke);
                                     LoggingLabel.Visible = false;
                                     LoggingBar.Visible = false;
                                 }
@@ -225,17 +225,16 @@ namespace MonitorForSensorSupportSoftware {
             AllEnabedTimingDelegate AllEnabedTiming_ = new AllEnabedTimingDelegate(AllEnabedTiming);
             LoggingRichTextBoxWriteDelegate LoggingRichTextBoxWrite_ = new LoggingRichTextBoxWriteDelegate(LoggingRichTextBoxWrite);
             LoggingLabelChangeDelegate LoggingLabelChange_ = new LoggingLabelChangeDelegate(LoggingLabelChange);
-            PortCheckTimerStartDelegate CheckExclRun = new PortCheckTimerStartDelegate(PortCheckTimerStart);
+            PortCheckTimerStartDelegate PortCheckTimerStart_Invoke = new PortCheckTimerStartDelegate(PortCheckTimerStart);
             SerialSendTimerStartDelegate serial_send_timer_start = new SerialSendTimerStartDelegate(SerialSendTimerStart);
             string log_writestr = "";
             log_cycle_count = log_cycle_count + 1;
             if (log_cycle_times <= log_cycle_count) {
-                StreamWriter streamwriter_;
+                StreamWriter log_sw;
                 try {
                     // The file is opened in append mode for each row and closed after it, so it is
                     // not held open between rows. Text is written as Shift_JIS.
-                    StreamWriter log_sw = new StreamWriter(log_sfd.FileName, true, Encoding.GetEncoding("shift_jis"));
-                    streamwriter_ = log_sw;
+                    log_sw = new StreamWriter(log_sfd.FileName, true, Encoding.GetEncoding("shift_jis"));
                 } catch {
                     LoggingLabel.Visible = false;
                     LoggingBar.Visible = false;
@@ -246,7 +245,7 @@ namespace MonitorForSensorSupportSoftware {
                     log_cycle_count = 0;
                     is_log_writing = false;
                     is_loging = false;
-                    this.Invoke(CheckExclRun);
+                    this.Invoke(PortCheckTimerStart_Invoke);
                     log_cycle_timer.Stop();
                     serial_send_timer.Stop();
                     serial_transmit.WriteCommandErase();
@@ -284,7 +283,7 @@ namespace MonitorForSensorSupportSoftware {
                                 log_writestr = log_writestr + "Ad." + (i.ToString()) + "_CP1,Ad." + (i.ToString()) + "_CP2,";
                             }
                         }
-                        streamwriter_.WriteLine(log_writestr);
+                        log_sw.WriteLine(log_writestr);
                         is_log_first = true;
                     }
                     // The timestamp goes to the minute with no seconds, so rows within one minute
@@ -303,10 +302,10 @@ namespace MonitorForSensorSupportSoftware {
                     // The row goes to the on-screen log before the file, so it shows even if the
                     // file write fails.
                     this.Invoke(LoggingRichTextBoxWrite_, log_writestr, false);
-                    streamwriter_.WriteLine(log_writestr);
-                    streamwriter_.Close();
+                    log_sw.WriteLine(log_writestr);
+                    log_sw.Close();
                 } catch {
-                    streamwriter_.Close();
+                    log_sw.Close();
                     // Logging ends here, so no further rows are tried and the next run starts
                     // with a fresh header.
                     log_cycle_timer.Stop();
