@@ -724,14 +724,11 @@ namespace MonitorForSensorSupportSoftware
         {
             // Button2 makes No the default, so pressing Enter does not confirm. Closing the box
             // returns Cancel.
-            DialogResult result = System.Windows.Forms.MessageBox.Show(message,
+            return System.Windows.Forms.MessageBox.Show(message,
                                 title,
                                 MessageBoxButtons.YesNoCancel,
                                 MessageBoxIcon.Question,
                                 MessageBoxDefaultButton.Button2);
-
-            return result;
-
         }
 
 

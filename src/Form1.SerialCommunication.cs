@@ -785,7 +785,7 @@ namespace MonitorForSensorSupportSoftware
         /// </summary>
         private void status_portChenge()
         {
-            status_port.Text = Convert.ToString(this.serialPort.PortName);
+            status_port.Text = this.serialPort.PortName;
         }
 
         /// <summary>
