@@ -97,7 +97,7 @@ namespace MonitorForSensorSupportSoftware
         {
             Form1.SerialSendTimerStartDelegate SerialSendTimerStart_Invoke = new Form1.SerialSendTimerStartDelegate(this.SerialSendTimerStart);
 
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < MonitorMaxNum; i++)
             {
                 if (LogTimeCheckBox[i].Checked)
                 {
@@ -118,7 +118,7 @@ namespace MonitorForSensorSupportSoftware
         private void ChargingVoltage_Connection_CheckedChanged(object sender, System.EventArgs e)
         {
             int target = 0;
-            bool[] connection = new bool[16];
+            bool[] connection = new bool[MonitorMaxNum];
             string type_select = TypeSelectComboBox.Text;
 
             // Text that matches none of the three constants falls back to row 0.
@@ -140,7 +140,7 @@ namespace MonitorForSensorSupportSoftware
                     break;
             }
 
-            for (int j = 0; j < 16; j++)
+            for (int j = 0; j < MonitorMaxNum; j++)
             {
                 connection[j] = ChargingVoltage_Connection[target, j].Checked;
                 isget_charging_voltage[j] = ChargingVoltage_Connection[target, j].Checked;
@@ -148,7 +148,7 @@ namespace MonitorForSensorSupportSoftware
 
             for (int i = 0; i < 3; i++)
             {
-                for (int j = 0; j < 16; j++)
+                for (int j = 0; j < MonitorMaxNum; j++)
                 {
                     // CheckBox raises CheckedChanged only when Checked actually changes. If this
                     // handler is attached to the other rows, re-entry ends once all rows match.
@@ -194,7 +194,7 @@ namespace MonitorForSensorSupportSoftware
 
             this.Invoke(AllEnabedTiming_Invoke, new object[] { CommonData.enaled_timing.timing_send_start,false });
 
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < MonitorMaxNum; i++)
             {
                 // One TransmitCheck goes to each channel from 0 to 15, whichever channels are
                 // checked for logging.
@@ -430,7 +430,7 @@ namespace MonitorForSensorSupportSoftware
 
                     // This runs after the wait on is_log_writing, so these entries are cleared
                     // only once no log write is flagged.
-                    for (CurrentIndex = 0; CurrentIndex < 16; CurrentIndex++)
+                    for (CurrentIndex = 0; CurrentIndex < MonitorMaxNum; CurrentIndex++)
                     {
                         if (LogTimeCheckBox[CurrentIndex].Checked)
                         {

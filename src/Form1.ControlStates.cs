@@ -191,7 +191,7 @@ namespace MonitorForSensorSupportSoftware
                     // Unlike timing_correction_end, this case also re-enables the log checkboxes
                     // that are checked; unchecked ones keep their current state. CurrentIndex is a
                     // field, and this loop leaves it at 16.
-                    for (CurrentIndex = 0; CurrentIndex < 16; CurrentIndex++)
+                    for (CurrentIndex = 0; CurrentIndex < MonitorMaxNum; CurrentIndex++)
                     {
                         if (LogTimeCheckBox[CurrentIndex].Checked == true)
                         {
@@ -445,7 +445,7 @@ namespace MonitorForSensorSupportSoftware
                         IoPortIO_ch_Error1Label[i].Enabled = false;
                         IoPortIO_ch_Error2Label[i].Enabled = false;
                     }
-                    for (CurrentIndex = 0; CurrentIndex < 16; CurrentIndex++)
+                    for (CurrentIndex = 0; CurrentIndex < MonitorMaxNum; CurrentIndex++)
                     {
                         LogTimeCheckBox[CurrentIndex].Enabled = false;
                     }
@@ -611,7 +611,7 @@ namespace MonitorForSensorSupportSoftware
             // Clears the connection state of all 16 channels in all three rows.
             for (int i = 0; i < 3; i++)
             {
-                for (int j = 0; j < 16; j++)
+                for (int j = 0; j < MonitorMaxNum; j++)
                 {
                     ChargingVoltage_Connection[i, j].Checked = false;
                     isget_charging_voltage[j] = false;

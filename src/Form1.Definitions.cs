@@ -140,7 +140,7 @@ namespace MonitorForSensorSupportSoftware
             {
                 // The 16 here is the range of monitor_no that LayoutInitialize is expected to
                 // receive.
-                for (j = 0; j < 16; j++)
+                for (j = 0; j < MonitorMaxNum; j++)
                 {
                     ChargingVoltage_GroupBox[ii, j].Visible = false;
                     is_layout_check[j] = false;

@@ -153,27 +153,27 @@ namespace MonitorForSensorSupportSoftware
                 ConnentMonitorCheckComboBox = new System.Windows.Forms.ComboBox();
                 ConnentMonitorCheckLabel = new System.Windows.Forms.Label();
 
-                ChargingVoltage_Name1 = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Name2 = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Data1 = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Data2 = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Unit1 = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Unit2 = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_GroupBox = new System.Windows.Forms.GroupBox[3, 16];
-                ChargingVoltage_Connection = new System.Windows.Forms.CheckBox[3, 16];
-                ChargingVoltage_Cp1h = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Cp1l = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Cp2h = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Cp2l = new System.Windows.Forms.Label[3, 16];
-                ChargingVoltage_Circle1 = new System.Windows.Forms.PictureBox[3, 16];
-                ChargingVoltage_Circle2 = new System.Windows.Forms.PictureBox[3, 16];
-                ChargingVoltage_Circle3 = new System.Windows.Forms.PictureBox[3, 16];
-                ChargingVoltage_Circle4 = new System.Windows.Forms.PictureBox[3, 16];
+                ChargingVoltage_Name1 = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Name2 = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Data1 = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Data2 = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Unit1 = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Unit2 = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_GroupBox = new System.Windows.Forms.GroupBox[3, MonitorMaxNum];
+                ChargingVoltage_Connection = new System.Windows.Forms.CheckBox[3, MonitorMaxNum];
+                ChargingVoltage_Cp1h = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Cp1l = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Cp2h = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Cp2l = new System.Windows.Forms.Label[3, MonitorMaxNum];
+                ChargingVoltage_Circle1 = new System.Windows.Forms.PictureBox[3, MonitorMaxNum];
+                ChargingVoltage_Circle2 = new System.Windows.Forms.PictureBox[3, MonitorMaxNum];
+                ChargingVoltage_Circle3 = new System.Windows.Forms.PictureBox[3, MonitorMaxNum];
+                ChargingVoltage_Circle4 = new System.Windows.Forms.PictureBox[3, MonitorMaxNum];
 
 
                 for (i = 0; i < 3; i++)
                 {
-                    for (ii = 0; ii < 16; ii++)
+                    for (ii = 0; ii < MonitorMaxNum; ii++)
                     {
                         this.ChargingVoltage_Name1[i, ii] = new System.Windows.Forms.Label();
                         this.ChargingVoltage_Name2[i, ii] = new System.Windows.Forms.Label();
@@ -195,17 +195,17 @@ namespace MonitorForSensorSupportSoftware
                 }
 
                 IoPortIOGroupBox = new System.Windows.Forms.GroupBox();
-                IoPortIO_ch_GroupBox = new System.Windows.Forms.GroupBox[16];
+                IoPortIO_ch_GroupBox = new System.Windows.Forms.GroupBox[MonitorMaxNum];
 
-                IoPortIO_ch_Ch1Cp1Label = new System.Windows.Forms.Label[16];
-                IoPortIO_ch_Ch1Cp2Label = new System.Windows.Forms.Label[16];
-                IoPortIO_ch_Ch2Cp1Label = new System.Windows.Forms.Label[16];
-                IoPortIO_ch_Ch2Cp2Label = new System.Windows.Forms.Label[16];
-                IoPortIO_ch_Error0Label = new System.Windows.Forms.Label[16];
-                IoPortIO_ch_Error1Label = new System.Windows.Forms.Label[16];
-                IoPortIO_ch_Error2Label = new System.Windows.Forms.Label[16];
+                IoPortIO_ch_Ch1Cp1Label = new System.Windows.Forms.Label[MonitorMaxNum];
+                IoPortIO_ch_Ch1Cp2Label = new System.Windows.Forms.Label[MonitorMaxNum];
+                IoPortIO_ch_Ch2Cp1Label = new System.Windows.Forms.Label[MonitorMaxNum];
+                IoPortIO_ch_Ch2Cp2Label = new System.Windows.Forms.Label[MonitorMaxNum];
+                IoPortIO_ch_Error0Label = new System.Windows.Forms.Label[MonitorMaxNum];
+                IoPortIO_ch_Error1Label = new System.Windows.Forms.Label[MonitorMaxNum];
+                IoPortIO_ch_Error2Label = new System.Windows.Forms.Label[MonitorMaxNum];
 
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < MonitorMaxNum; i++)
                 {
                     this.IoPortIO_ch_GroupBox[i] = new System.Windows.Forms.GroupBox();
                     this.IoPortIO_ch_Ch1Cp1Label[i] = new System.Windows.Forms.Label();
@@ -239,10 +239,10 @@ namespace MonitorForSensorSupportSoftware
 
                 ConnectingCheckGroupBox = new System.Windows.Forms.GroupBox();
 
-                ConnectingCheckButton = new System.Windows.Forms.Button[16];
-                ConnectingCheckComboBox = new System.Windows.Forms.ComboBox[16];
+                ConnectingCheckButton = new System.Windows.Forms.Button[MonitorMaxNum];
+                ConnectingCheckComboBox = new System.Windows.Forms.ComboBox[MonitorMaxNum];
 
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < MonitorMaxNum; i++)
                 {
                     this.ConnectingCheckButton[i] = new System.Windows.Forms.Button();
                     this.ConnectingCheckComboBox[i] = new System.Windows.Forms.ComboBox();
@@ -254,13 +254,13 @@ namespace MonitorForSensorSupportSoftware
                 LogTimeNotesLabel = new System.Windows.Forms.Label();
                 LogTimeStartStopButton = new System.Windows.Forms.Button();
                 LoggingLabel = new System.Windows.Forms.Label();
-                LogTimeCheckBox = new System.Windows.Forms.CheckBox[16];
+                LogTimeCheckBox = new System.Windows.Forms.CheckBox[MonitorMaxNum];
                 LoggingDataLabel = new System.Windows.Forms.Label();
                 LoggingBar = new System.Windows.Forms.ProgressBar();
                 LoggingRichTextBox = new System.Windows.Forms.RichTextBox();
 
 
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < MonitorMaxNum; i++)
                 {
                     this.LogTimeCheckBox[i] = new System.Windows.Forms.CheckBox();
                 }
@@ -2664,7 +2664,7 @@ namespace MonitorForSensorSupportSoftware
                 i = 1;
                 point_x = 0;
 
-                for (ii = 0; ii < 16; ii++)
+                for (ii = 0; ii < MonitorMaxNum; ii++)
                 {
                     ChargingVoltage_Name1[size_no, ii].Text = ChargingVoltageName1;
                     ChargingVoltage_Name2[size_no, ii].Text = ChargingVoltageName2;
@@ -3053,7 +3053,7 @@ namespace MonitorForSensorSupportSoftware
             LoggingRichTextBox.Text = TextLabelLanguage[48, set_language];
             LoggingRichTextBox.Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
 
-            for (i = 0; i < 16; i++)
+            for (i = 0; i < MonitorMaxNum; i++)
             {
                 LogTimeCheckBox[i].Text = "Ad." + i;
                 LogTimeCheckBox[i].Font = new System.Drawing.Font(common_data.TextLabelLanguageFontName[set_language], 9, System.Drawing.FontStyle.Regular);
@@ -3222,7 +3222,7 @@ namespace MonitorForSensorSupportSoftware
 
                 check_column = 0;
                 check_row = 0;
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < MonitorMaxNum; i++)
                 {
                     //
                     // LogTimeCheckBox
@@ -3250,7 +3250,7 @@ namespace MonitorForSensorSupportSoftware
 
             }
 
-            for (i = 0; i < 16; i++)
+            for (i = 0; i < MonitorMaxNum; i++)
             {
                 LogTimeCheckBox[i].Checked = false;
                 LogTimeCheckBox[i].Enabled = false;

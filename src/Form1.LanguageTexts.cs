@@ -2149,7 +2149,7 @@ namespace MonitorForSensorSupportSoftware
 		int FoundComPort_Num = 0;
 
 		/// <summary>次のログ周期なら、次の周期にグラフの点を増やすか判断フラグ</summary> 
-		bool[] is_layout_check=new bool[16];		
+		bool[] is_layout_check=new bool[MonitorMaxNum];		
 		/// <summary>
 		/// One dialog instance lives as long as the form, so values set on it, such as FileName,
 		/// stay in place between uses.
@@ -2385,17 +2385,17 @@ namespace MonitorForSensorSupportSoftware
 		/// <summary>選択中のチャンネル</summary>
 		int int_select_ch = 0;
 		/// <summary>帯電電圧の表示文字列</summary>
-		string[] charging_voltage_display1 = new string[16];
+		string[] charging_voltage_display1 = new string[MonitorMaxNum];
 		/// <summary>
 		/// This array has the same length, 16, as charging_voltage_display1,
 		/// isget_charging_voltage, is_layout_check and the second dimension of log_data. If one
 		/// size changes alone, an index that is valid for one array can go out of range on another.
 		/// </summary>
-		string[] charging_voltage_display2 = new string[16];
+		string[] charging_voltage_display2 = new string[MonitorMaxNum];
 		/// <summary>帯電電圧を取得したかのフラグ</summary>
-		bool[] isget_charging_voltage = new bool[16];
+		bool[] isget_charging_voltage = new bool[MonitorMaxNum];
 		/// <summary>ログデータ</summary>
-		string[,] log_data = new string[2, 16];
+		string[,] log_data = new string[2, MonitorMaxNum];
 
 		/// <summary>コンストラクタ</summary>
 		public Form1()

@@ -85,7 +85,7 @@ namespace MonitorForSensorSupportSoftware
                 // least [3, 16].
                 for (wk_k = 0; wk_k < 3; wk_k++)
                 {
-                    for (wk_j = 0; wk_j < 16; wk_j++)
+                    for (wk_j = 0; wk_j < MonitorMaxNum; wk_j++)
                     {
                         if (wk_k == 0)
                         {

@@ -1031,7 +1031,7 @@ namespace MonitorForSensorSupportSoftware
 
             for (int i = 0; i < 3; i++)
             {
-                for (j = 0; j < 16; j++)
+                for (j = 0; j < MonitorMaxNum; j++)
                 {
                     if ((number > 0) && (number == i + 1))
                     {
@@ -1075,7 +1075,7 @@ namespace MonitorForSensorSupportSoftware
                                 }
                             }
                         }
-                        else if (i == 2 && j < 16)
+                        else if (i == 2 && j < MonitorMaxNum)
                         {
                             ChargingVoltage_GroupBox[i, j].Visible = true;
                             count++;

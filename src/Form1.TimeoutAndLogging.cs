@@ -82,7 +82,7 @@ namespace MonitorForSensorSupportSoftware {
                                             // is still being written.
                                             while (is_log_writing) {
                                             }
-                                            for (CurrentIndex = 0; CurrentIndex < 16; CurrentIndex += 1) {
+                                            for (CurrentIndex = 0; CurrentIndex < MonitorMaxNum; CurrentIndex += 1) {
                                                 if (LogTimeCheckBox[CurrentIndex].Checked) {
                                                     log_data[0, CurrentIndex] = "";
                                                     log_data[1, CurrentIndex] = "";
@@ -161,7 +161,7 @@ namespace MonitorForSensorSupportSoftware {
                                     serial_transmit.WriteCommandErase();
                                     while (is_log_writing) {
                                     }
-                                    for (CurrentIndex = 0; CurrentIndex < 16; CurrentIndex += 1) {
+                                    for (CurrentIndex = 0; CurrentIndex < MonitorMaxNum; CurrentIndex += 1) {
                                         if (LogTimeCheckBox[CurrentIndex].Checked) {
                                             log_data[0, CurrentIndex] = "";
                                             log_data[1, CurrentIndex] = "";
@@ -251,7 +251,7 @@ namespace MonitorForSensorSupportSoftware {
                     serial_transmit.WriteCommandErase();
                     while (is_log_writing) {
                     }
-                    for (int i = 0; i < 16; i += 1) {
+                    for (int i = 0; i < MonitorMaxNum; i += 1) {
                         if (LogTimeCheckBox[i].Checked) {
                             log_data[0, i] = "";
                             log_data[1, i] = "";
@@ -278,7 +278,7 @@ namespace MonitorForSensorSupportSoftware {
                     // checked the header is "Timer,Ad.0_CP1,Ad.0_CP2,Ad.3_CP1,Ad.3_CP2,".
                     if (!is_log_first) {
                         log_writestr = "Timer,";
-                        for (int i = 0; i < 16; i += 1) {
+                        for (int i = 0; i < MonitorMaxNum; i += 1) {
                             if (LogTimeCheckBox[i].Checked) {
                                 log_writestr = log_writestr + "Ad." + (i.ToString()) + "_CP1,Ad." + (i.ToString()) + "_CP2,";
                             }
@@ -289,7 +289,7 @@ namespace MonitorForSensorSupportSoftware {
                     // The timestamp goes to the minute with no seconds, so rows within one minute
                     // share a stamp. Every field, the last included, ends in a comma.
                     log_writestr = (System.DateTime.Now.ToString("yyyy/MM/dd HH:mm") + ",");
-                    for (int i = 0; i < 16; i += 1) {
+                    for (int i = 0; i < MonitorMaxNum; i += 1) {
                         if (LogTimeCheckBox[i].Checked) {
                             log_writestr = log_writestr + log_data[0, i] + ",";
                             log_writestr = log_writestr + log_data[1, i] + ",";
