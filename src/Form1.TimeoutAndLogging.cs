@@ -359,7 +359,7 @@ namespace MonitorForSensorSupportSoftware {
             ParameterdataCh[5] = parameter.monitor_cp_information[CurrentIndex].data6_Ch;
             ParameterdataCh[6] = parameter.monitor_cp_information[CurrentIndex].data7_Ch;
             switch (prm_no) {
-                case 24:
+                case no_ch1cp1_mo:
                     // Indices are tested in order, so if one text appears under two indices the
                     // lower one wins. Text equal to data3_Jp returns 2.
                     if ((ParameterCh1Cp1ComboBox.Text == ParameterdataEng[0] || ParameterCh1Cp1ComboBox.Text == ParameterdataJP[0] || ParameterCh1Cp1ComboBox.Text == ParameterdataCh[0])) {
@@ -380,7 +380,7 @@ namespace MonitorForSensorSupportSoftware {
                         // 7 means the text matched no label in any language.
                         return 7;
                     }
-                case 25:
+                case no_ch1cp2_mo:
                     if ((ParameterCh1Cp2ComboBox.Text == ParameterdataEng[0] || ParameterCh1Cp2ComboBox.Text == ParameterdataJP[0] || ParameterCh1Cp2ComboBox.Text == ParameterdataCh[0])) {
                         return 0;
                     } else if ((ParameterCh1Cp2ComboBox.Text == ParameterdataEng[1] || ParameterCh1Cp2ComboBox.Text == ParameterdataJP[1] || ParameterCh1Cp2ComboBox.Text == ParameterdataCh[1])) {
@@ -398,7 +398,7 @@ namespace MonitorForSensorSupportSoftware {
                     } else {
                         return 7;
                     }
-                case 40:
+                case no_ch2cp1_mo:
                     if ((ParameterCh2Cp1ComboBox.Text == ParameterdataEng[0] || ParameterCh2Cp1ComboBox.Text == ParameterdataJP[0] || ParameterCh2Cp1ComboBox.Text == ParameterdataCh[0])) {
                         return 0;
                     } else if ((ParameterCh2Cp1ComboBox.Text == ParameterdataEng[1] || ParameterCh2Cp1ComboBox.Text == ParameterdataJP[1] || ParameterCh2Cp1ComboBox.Text == ParameterdataCh[1])) {
@@ -416,7 +416,7 @@ namespace MonitorForSensorSupportSoftware {
                     } else {
                         return 7;
                     }
-                case 41:
+                case no_ch2cp2_mo:
                     if ((ParameterCh2Cp2ComboBox.Text == ParameterdataEng[0] || ParameterCh2Cp2ComboBox.Text == ParameterdataJP[0] || ParameterCh2Cp2ComboBox.Text == ParameterdataCh[0])) {
                         return 0;
                     } else if ((ParameterCh2Cp2ComboBox.Text == ParameterdataEng[1] || ParameterCh2Cp2ComboBox.Text == ParameterdataJP[1] || ParameterCh2Cp2ComboBox.Text == ParameterdataCh[1])) {
